@@ -227,9 +227,7 @@ namespace OPRefer
                 var STD_CODE_ID = new OleDbParameter("STD_CODE_ID", dr["STD_CODE_ID"].ToString());
                 var DRUG_CODE = new OleDbParameter("DRUG_CODE", dr["DRUG_CODE"].ToString());
                 var DRUG_NAME = new OleDbParameter("DRUG_NAME", dr["DRUG_NAME"].ToString());
-                // TYPE is taken from this object's field, not from dr, so every copied row gets
-                // the same TYPE value this instance holds.
-                var TYPE = new OleDbParameter("TYPE", fType.ToString());
+                var TYPE = new OleDbParameter("TYPE", dr["TYPE"].ToString());
                 var QTY = new OleDbParameter("QTY", dr["QTY"].ToString());
                 var PRICE = new OleDbParameter("PRICE", dr["PRICE"].ToString());
                 var STATUS_ID = new OleDbParameter("STATUS_ID", dr["STATUS_ID"].ToString());

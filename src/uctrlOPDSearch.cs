@@ -478,7 +478,7 @@ namespace OPRefer
                     int rowsEffect = 0;
 
                     OPD objDel = new OPD();
-                    objDel.delete(dtOPD, out rowsEffect, out everdelete);
+                    objDel.delete(dtOPD, ref rowsEffect, ref everdelete);
 
                     if (rowsEffect > 0)
                     {
