@@ -16,7 +16,9 @@ namespace OPRefer.Tests
 
         public static string NewWorkingDir()
         {
-            Session.AssemblyDirectory = Path.GetDirectoryName(typeof(Session).Assembly.Location);
+            // CodeBase, not Location: the xunit runner may run a shadow copy of the assemblies,
+            // away from the template folder the build put beside them.
+            Session.AssemblyDirectory = Path.GetDirectoryName(new Uri(typeof(Session).Assembly.CodeBase).LocalPath);
             string dir = Path.Combine(Path.GetTempPath(), "oprefer-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string template = Path.Combine(Session.AssemblyDirectory, Const.FOLDER_TEMPLATE);
