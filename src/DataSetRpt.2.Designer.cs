@@ -20,6 +20,652 @@ namespace OPRefer {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class dtOPDDataTable : global::System.Data.TypedTableBase<dtOPDRow> {
             
+            private global::System.Data.DataColumn columnTXID;
+            
+            private global::System.Data.DataColumn columnPERSON_ID;
+            
+            private global::System.Data.DataColumn columnHOSPMAIN;
+            
+            private global::System.Data.DataColumn columnHOSPSUB;
+            
+            private global::System.Data.DataColumn columnHCODE;
+            
+            private global::System.Data.DataColumn columnREFER;
+            
+            private global::System.Data.DataColumn columnHN;
+            
+            private global::System.Data.DataColumn columnDATEOPD_TIME;
+            
+            private global::System.Data.DataColumn columnDATEOPD;
+            
+            private global::System.Data.DataColumn columnIS_AE;
+            
+            private global::System.Data.DataColumn columnAPPROVED;
+            
+            private global::System.Data.DataColumn columnCLINIC_REASON;
+            
+            private global::System.Data.DataColumn columnNHSO_REASON;
+            
+            private global::System.Data.DataColumn columnHOSPMAIN_NHSO;
+            
+            private global::System.Data.DataColumn columnHOSPSUB_NHSO;
+            
+            private global::System.Data.DataColumn columnERR_CODE;
+            
+            private global::System.Data.DataColumn columnLOT_NO;
+            
+            private global::System.Data.DataColumn columnREFER_DOC;
+            
+            private global::System.Data.DataColumn columnTITLE;
+            
+            private global::System.Data.DataColumn columnFNAME;
+            
+            private global::System.Data.DataColumn columnLNAME;
+            
+            private global::System.Data.DataColumn columnSEX;
+            
+            private global::System.Data.DataColumn columnDOB;
+            
+            private global::System.Data.DataColumn columnAGE;
+            
+            private global::System.Data.DataColumn columnREFER_NHSO;
+            
+            private global::System.Data.DataColumn columnREFER_DATE;
+            
+            private global::System.Data.DataColumn columnDETAIL;
+            
+            private global::System.Data.DataColumn columnOPD_MEMO;
+            
+            private global::System.Data.DataColumn columnFILE_NAME;
+            
+            private global::System.Data.DataColumn columnFILE_TYPE;
+            
+            private global::System.Data.DataColumn columnOPER;
+            
+            private global::System.Data.DataColumn columnDROPID;
+            
+            private global::System.Data.DataColumn columnCHRGITEM01;
+            
+            private global::System.Data.DataColumn columnCHRGITEM02;
+            
+            private global::System.Data.DataColumn columnCHRGITEM03;
+            
+            private global::System.Data.DataColumn columnCHRGITEM04;
+            
+            private global::System.Data.DataColumn columnCHRGITEM05;
+            
+            private global::System.Data.DataColumn columnCHRGITEM06;
+            
+            private global::System.Data.DataColumn columnCHRGITEM07;
+            
+            private global::System.Data.DataColumn columnCHRGITEM08;
+            
+            private global::System.Data.DataColumn columnCHRGITEM09;
+            
+            private global::System.Data.DataColumn columnCHRGITEM10;
+            
+            private global::System.Data.DataColumn columnCHRGITEM11;
+            
+            private global::System.Data.DataColumn columnCHRGITEM12;
+            
+            private global::System.Data.DataColumn columnCHRGITEM13;
+            
+            private global::System.Data.DataColumn columnCHRGITEM14;
+            
+            private global::System.Data.DataColumn columnSUM_CHRGITEM;
+            
+            private global::System.Data.DataColumn columnCHRGK1;
+            
+            private global::System.Data.DataColumn columnSUM_TOTAL;
+            
+            private global::System.Data.DataColumn columnDIAG_NAME;
+            
+            private global::System.Data.DataColumn columnCHRGITEM15;
+            
+            private global::System.Data.DataColumn columnCHRGITEM16;
+            
+            private global::System.Data.DataColumn columnCHRGITEM17;
+            
+            private global::System.Data.DataColumn columnCHRGITEM18;
+            
+            private global::System.Data.DataColumn columnCHRGITEM19;
+            
+            private global::System.Data.DataColumn columnCHRGITEM20;
+            
+            private global::System.Data.DataColumn columnCHRGITEM21;
+            
+            private global::System.Data.DataColumn columnCHRGITEM22;
+            
+            private global::System.Data.DataColumn columnCHRGITEM23;
+            
+            private global::System.Data.DataColumn columnCHRGITEM24;
+            
+            private global::System.Data.DataColumn columnCHRGITEM25;
+            
+            private global::System.Data.DataColumn columnCHRGITEM26;
+            
+            private global::System.Data.DataColumn columnCHRGITEM27;
+            
+            private global::System.Data.DataColumn columnCHRGITEM28;
+            
+            private global::System.Data.DataColumn columnDISCOUNT;
+            
+            private global::System.Data.DataColumn columnSUM1;
+            
+            private global::System.Data.DataColumn columnCAR;
+            
+            private global::System.Data.DataColumn columnTOTAL;
+            
+            private global::System.Data.DataColumn columnSTATUS_NAME;
+            
+            private global::System.Data.DataColumn columnCHA9_CODE;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtOPDDataTable() {
+                this.TableName = "dtOPD";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TXIDColumn {
+                get {
+                    return this.columnTXID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PERSON_IDColumn {
+                get {
+                    return this.columnPERSON_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPMAINColumn {
+                get {
+                    return this.columnHOSPMAIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPSUBColumn {
+                get {
+                    return this.columnHOSPSUB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HCODEColumn {
+                get {
+                    return this.columnHCODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REFERColumn {
+                get {
+                    return this.columnREFER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HNColumn {
+                get {
+                    return this.columnHN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DATEOPD_TIMEColumn {
+                get {
+                    return this.columnDATEOPD_TIME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DATEOPDColumn {
+                get {
+                    return this.columnDATEOPD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IS_AEColumn {
+                get {
+                    return this.columnIS_AE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPROVEDColumn {
+                get {
+                    return this.columnAPPROVED;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CLINIC_REASONColumn {
+                get {
+                    return this.columnCLINIC_REASON;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NHSO_REASONColumn {
+                get {
+                    return this.columnNHSO_REASON;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPMAIN_NHSOColumn {
+                get {
+                    return this.columnHOSPMAIN_NHSO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPSUB_NHSOColumn {
+                get {
+                    return this.columnHOSPSUB_NHSO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ERR_CODEColumn {
+                get {
+                    return this.columnERR_CODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LOT_NOColumn {
+                get {
+                    return this.columnLOT_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REFER_DOCColumn {
+                get {
+                    return this.columnREFER_DOC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TITLEColumn {
+                get {
+                    return this.columnTITLE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FNAMEColumn {
+                get {
+                    return this.columnFNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LNAMEColumn {
+                get {
+                    return this.columnLNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SEXColumn {
+                get {
+                    return this.columnSEX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DOBColumn {
+                get {
+                    return this.columnDOB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AGEColumn {
+                get {
+                    return this.columnAGE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REFER_NHSOColumn {
+                get {
+                    return this.columnREFER_NHSO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REFER_DATEColumn {
+                get {
+                    return this.columnREFER_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DETAILColumn {
+                get {
+                    return this.columnDETAIL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPD_MEMOColumn {
+                get {
+                    return this.columnOPD_MEMO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FILE_NAMEColumn {
+                get {
+                    return this.columnFILE_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FILE_TYPEColumn {
+                get {
+                    return this.columnFILE_TYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPERColumn {
+                get {
+                    return this.columnOPER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DROPIDColumn {
+                get {
+                    return this.columnDROPID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM01Column {
+                get {
+                    return this.columnCHRGITEM01;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM02Column {
+                get {
+                    return this.columnCHRGITEM02;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM03Column {
+                get {
+                    return this.columnCHRGITEM03;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM04Column {
+                get {
+                    return this.columnCHRGITEM04;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM05Column {
+                get {
+                    return this.columnCHRGITEM05;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM06Column {
+                get {
+                    return this.columnCHRGITEM06;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM07Column {
+                get {
+                    return this.columnCHRGITEM07;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM08Column {
+                get {
+                    return this.columnCHRGITEM08;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM09Column {
+                get {
+                    return this.columnCHRGITEM09;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM10Column {
+                get {
+                    return this.columnCHRGITEM10;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM11Column {
+                get {
+                    return this.columnCHRGITEM11;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM12Column {
+                get {
+                    return this.columnCHRGITEM12;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM13Column {
+                get {
+                    return this.columnCHRGITEM13;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM14Column {
+                get {
+                    return this.columnCHRGITEM14;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUM_CHRGITEMColumn {
+                get {
+                    return this.columnSUM_CHRGITEM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGK1Column {
+                get {
+                    return this.columnCHRGK1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUM_TOTALColumn {
+                get {
+                    return this.columnSUM_TOTAL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DIAG_NAMEColumn {
+                get {
+                    return this.columnDIAG_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM15Column {
+                get {
+                    return this.columnCHRGITEM15;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM16Column {
+                get {
+                    return this.columnCHRGITEM16;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM17Column {
+                get {
+                    return this.columnCHRGITEM17;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM18Column {
+                get {
+                    return this.columnCHRGITEM18;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM19Column {
+                get {
+                    return this.columnCHRGITEM19;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM20Column {
+                get {
+                    return this.columnCHRGITEM20;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM21Column {
+                get {
+                    return this.columnCHRGITEM21;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM22Column {
+                get {
+                    return this.columnCHRGITEM22;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM23Column {
+                get {
+                    return this.columnCHRGITEM23;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM24Column {
+                get {
+                    return this.columnCHRGITEM24;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM25Column {
+                get {
+                    return this.columnCHRGITEM25;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM26Column {
+                get {
+                    return this.columnCHRGITEM26;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM27Column {
+                get {
+                    return this.columnCHRGITEM27;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM28Column {
+                get {
+                    return this.columnCHRGITEM28;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DISCOUNTColumn {
+                get {
+                    return this.columnDISCOUNT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUM1Column {
+                get {
+                    return this.columnSUM1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CARColumn {
+                get {
+                    return this.columnCAR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TOTALColumn {
+                get {
+                    return this.columnTOTAL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STATUS_NAMEColumn {
+                get {
+                    return this.columnSTATUS_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHA9_CODEColumn {
+                get {
+                    return this.columnCHA9_CODE;
+                }
+            }
+            
+            public event dtOPDRowChangeEventHandler dtOPDRowChanging;
+            
+            public event dtOPDRowChangeEventHandler dtOPDRowChanged;
+            
+            public event dtOPDRowChangeEventHandler dtOPDRowDeleting;
+            
+            public event dtOPDRowChangeEventHandler dtOPDRowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public dtOPDRow AdddtOPDRow(string TXID, string PERSON_ID, 
                         string HOSPMAIN, string HOSPSUB, string HCODE, 
@@ -547,6 +1193,39 @@ namespace OPRefer {
                 get {
                     return this.columnTXID;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnDIAG_CODE = base.Columns["DIAG_CODE"];
+                this.columnDIAG_NAME = base.Columns["DIAG_NAME"];
+                this.columnODX_TYPE = base.Columns["ODX_TYPE"];
+                this.columnODX_DRDX = base.Columns["ODX_DRDX"];
+                this.columnTXID = base.Columns["TXID"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnDIAG_CODE = new global::System.Data.DataColumn("DIAG_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIAG_CODE);
+                this.columnDIAG_NAME = new global::System.Data.DataColumn("DIAG_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIAG_NAME);
+                this.columnODX_TYPE = new global::System.Data.DataColumn("ODX_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnODX_TYPE);
+                this.columnODX_DRDX = new global::System.Data.DataColumn("ODX_DRDX", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnODX_DRDX);
+                this.columnTXID = new global::System.Data.DataColumn("TXID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTXID);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dtDiagRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(dtDiagRow);
             }
         }
     }

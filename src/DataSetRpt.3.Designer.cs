@@ -518,6 +518,12 @@ namespace OPRefer {
             private dtCompensateDataTable tabledtCompensate;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal dtCompensateRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabledtCompensate = ((dtCompensateDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string APPROVED {
                 get {
                     try {

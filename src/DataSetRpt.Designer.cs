@@ -7,10 +7,361 @@ namespace OPRefer {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DataSetRpt : global::System.Data.DataSet {
+        private dtCompensateDataTable tabledtCompensate;
+        
+        private dtCompensateSummaryDataTable tabledtCompensateSummary;
+        
+        private dtCheckSummaryDataTable tabledtCheckSummary;
+        
+        private dtReplyDataTable tabledtReply;
+        
+        private dtOPDDataTable tabledtOPD;
+        
+        private dtDiagDataTable tabledtDiag;
+        
+        private dtDiagMainDataTable tabledtDiagMain;
+        
+        private dtOOPDataTable tabledtOOP;
+        
+        private dtCHA9DataTable tabledtCHA9;
+        
+        private dtImageDataTable tabledtImage;
+        
+        private dtDrugDataTable tabledtDrug;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetRpt() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetRpt";
+            this.tabledtCompensate = new dtCompensateDataTable();
+            base.Tables.Add(this.tabledtCompensate);
+            this.tabledtCompensateSummary = new dtCompensateSummaryDataTable();
+            base.Tables.Add(this.tabledtCompensateSummary);
+            this.tabledtCheckSummary = new dtCheckSummaryDataTable();
+            base.Tables.Add(this.tabledtCheckSummary);
+            this.tabledtReply = new dtReplyDataTable();
+            base.Tables.Add(this.tabledtReply);
+            this.tabledtOPD = new dtOPDDataTable();
+            base.Tables.Add(this.tabledtOPD);
+            this.tabledtDiag = new dtDiagDataTable();
+            base.Tables.Add(this.tabledtDiag);
+            this.tabledtDiagMain = new dtDiagMainDataTable();
+            base.Tables.Add(this.tabledtDiagMain);
+            this.tabledtOOP = new dtOOPDataTable();
+            base.Tables.Add(this.tabledtOOP);
+            this.tabledtCHA9 = new dtCHA9DataTable();
+            base.Tables.Add(this.tabledtCHA9);
+            this.tabledtImage = new dtImageDataTable();
+            base.Tables.Add(this.tabledtImage);
+            this.tabledtDrug = new dtDrugDataTable();
+            base.Tables.Add(this.tabledtDrug);
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class dtCompensateDataTable : global::System.Data.TypedTableBase<dtCompensateRow> {
+            
+            private global::System.Data.DataColumn columnPARA_REFER;
+            
+            private global::System.Data.DataColumn columnPARA_PID;
+            
+            private global::System.Data.DataColumn columnPARA_DATEOPD;
+            
+            private global::System.Data.DataColumn columnPARA_REPORT_NO;
+            
+            private global::System.Data.DataColumn columnPERSON_ID;
+            
+            private global::System.Data.DataColumn columnFULLNAME;
+            
+            private global::System.Data.DataColumn columnHMAIN;
+            
+            private global::System.Data.DataColumn columnHSUB;
+            
+            private global::System.Data.DataColumn columnHN;
+            
+            private global::System.Data.DataColumn columnDATEOPD;
+            
+            private global::System.Data.DataColumn columnCHRGITEM01;
+            
+            private global::System.Data.DataColumn columnCHRGITEM02;
+            
+            private global::System.Data.DataColumn columnCHRGITEM03;
+            
+            private global::System.Data.DataColumn columnCHRGITEM04;
+            
+            private global::System.Data.DataColumn columnCHRGITEM05;
+            
+            private global::System.Data.DataColumn columnCHRGITEM06;
+            
+            private global::System.Data.DataColumn columnCHRGITEM07;
+            
+            private global::System.Data.DataColumn columnCHRGITEM08;
+            
+            private global::System.Data.DataColumn columnCHRGITEM09;
+            
+            private global::System.Data.DataColumn columnCHRGITEM10;
+            
+            private global::System.Data.DataColumn columnCHRGITEM11;
+            
+            private global::System.Data.DataColumn columnCHRGITEM12;
+            
+            private global::System.Data.DataColumn columnCHRGITEM13;
+            
+            private global::System.Data.DataColumn columnCHRGITEM14;
+            
+            private global::System.Data.DataColumn columnSUM_CHRGITEM;
+            
+            private global::System.Data.DataColumn columnCHRGK1;
+            
+            private global::System.Data.DataColumn columnSUM_TOTAL;
+            
+            private global::System.Data.DataColumn columnAPPROVED;
+            
+            private global::System.Data.DataColumn columnSTATUS_NAME;
+            
+            private global::System.Data.DataColumn columnIS_AE;
+            
+            private global::System.Data.DataColumn columnCLINIC_REASON;
+            
+            private dtCompensateRowChangeEventHandler c;
+            
+            private dtCompensateRowChangeEventHandler d;
+            
+            private dtCompensateRowChangeEventHandler g;
+            
+            private dtCompensateRowChangeEventHandler h;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtCompensateDataTable() {
+                this.TableName = "dtCompensate";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PARA_REFERColumn {
+                get {
+                    return this.columnPARA_REFER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PARA_PIDColumn {
+                get {
+                    return this.columnPARA_PID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PARA_DATEOPDColumn {
+                get {
+                    return this.columnPARA_DATEOPD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PARA_REPORT_NOColumn {
+                get {
+                    return this.columnPARA_REPORT_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PERSON_IDColumn {
+                get {
+                    return this.columnPERSON_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FULLNAMEColumn {
+                get {
+                    return this.columnFULLNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HMAINColumn {
+                get {
+                    return this.columnHMAIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HSUBColumn {
+                get {
+                    return this.columnHSUB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HNColumn {
+                get {
+                    return this.columnHN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DATEOPDColumn {
+                get {
+                    return this.columnDATEOPD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM01Column {
+                get {
+                    return this.columnCHRGITEM01;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM02Column {
+                get {
+                    return this.columnCHRGITEM02;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM03Column {
+                get {
+                    return this.columnCHRGITEM03;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM04Column {
+                get {
+                    return this.columnCHRGITEM04;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM05Column {
+                get {
+                    return this.columnCHRGITEM05;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM06Column {
+                get {
+                    return this.columnCHRGITEM06;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM07Column {
+                get {
+                    return this.columnCHRGITEM07;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM08Column {
+                get {
+                    return this.columnCHRGITEM08;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM09Column {
+                get {
+                    return this.columnCHRGITEM09;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM10Column {
+                get {
+                    return this.columnCHRGITEM10;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM11Column {
+                get {
+                    return this.columnCHRGITEM11;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM12Column {
+                get {
+                    return this.columnCHRGITEM12;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM13Column {
+                get {
+                    return this.columnCHRGITEM13;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGITEM14Column {
+                get {
+                    return this.columnCHRGITEM14;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUM_CHRGITEMColumn {
+                get {
+                    return this.columnSUM_CHRGITEM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHRGK1Column {
+                get {
+                    return this.columnCHRGK1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUM_TOTALColumn {
+                get {
+                    return this.columnSUM_TOTAL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn APPROVEDColumn {
+                get {
+                    return this.columnAPPROVED;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STATUS_NAMEColumn {
+                get {
+                    return this.columnSTATUS_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IS_AEColumn {
+                get {
+                    return this.columnIS_AE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CLINIC_REASONColumn {
+                get {
+                    return this.columnCLINIC_REASON;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public dtCompensateRow this[int index] {
@@ -572,6 +923,845 @@ namespace OPRefer {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovedtCompensateSummaryRow(dtCompensateSummaryRow row) {
                 this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dtReplyDataTable : global::System.Data.TypedTableBase<dtReplyRow> {
+            
+            private global::System.Data.DataColumn columnPARA_REFER;
+            
+            private global::System.Data.DataColumn columnPARA_LOTNO;
+            
+            private global::System.Data.DataColumn columnPERSON_ID;
+            
+            private global::System.Data.DataColumn columnFULLNAME;
+            
+            private global::System.Data.DataColumn columnHOSPMAIN;
+            
+            private global::System.Data.DataColumn columnHOSPMAIN_NAME;
+            
+            private global::System.Data.DataColumn columnHOSPSUB;
+            
+            private global::System.Data.DataColumn columnHOSPSUB_NAME;
+            
+            private global::System.Data.DataColumn columnHOSPMAIN_NHSO;
+            
+            private global::System.Data.DataColumn columnHOSPMAIN_NHSO_NAME;
+            
+            private global::System.Data.DataColumn columnHOSPSUB_NHSO;
+            
+            private global::System.Data.DataColumn columnHOSPSUB_NHSO_NAME;
+            
+            private global::System.Data.DataColumn columnDATEOPD;
+            
+            private global::System.Data.DataColumn columnHN;
+            
+            private global::System.Data.DataColumn columnSUM_TOTAL;
+            
+            private global::System.Data.DataColumn columnERROR_DETAIL;
+            
+            private global::System.Data.DataColumn columnCLINIC_REASON;
+            
+            private global::System.Data.DataColumn columnNHSO_REASON;
+            
+            private global::System.Data.DataColumn columnPARA_STMS;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtReplyDataTable() {
+                this.TableName = "dtReply";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PARA_REFERColumn {
+                get {
+                    return this.columnPARA_REFER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PARA_LOTNOColumn {
+                get {
+                    return this.columnPARA_LOTNO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PERSON_IDColumn {
+                get {
+                    return this.columnPERSON_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FULLNAMEColumn {
+                get {
+                    return this.columnFULLNAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPMAINColumn {
+                get {
+                    return this.columnHOSPMAIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPMAIN_NAMEColumn {
+                get {
+                    return this.columnHOSPMAIN_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPSUBColumn {
+                get {
+                    return this.columnHOSPSUB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPSUB_NAMEColumn {
+                get {
+                    return this.columnHOSPSUB_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPMAIN_NHSOColumn {
+                get {
+                    return this.columnHOSPMAIN_NHSO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPMAIN_NHSO_NAMEColumn {
+                get {
+                    return this.columnHOSPMAIN_NHSO_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPSUB_NHSOColumn {
+                get {
+                    return this.columnHOSPSUB_NHSO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HOSPSUB_NHSO_NAMEColumn {
+                get {
+                    return this.columnHOSPSUB_NHSO_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DATEOPDColumn {
+                get {
+                    return this.columnDATEOPD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HNColumn {
+                get {
+                    return this.columnHN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SUM_TOTALColumn {
+                get {
+                    return this.columnSUM_TOTAL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ERROR_DETAILColumn {
+                get {
+                    return this.columnERROR_DETAIL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CLINIC_REASONColumn {
+                get {
+                    return this.columnCLINIC_REASON;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NHSO_REASONColumn {
+                get {
+                    return this.columnNHSO_REASON;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PARA_STMSColumn {
+                get {
+                    return this.columnPARA_STMS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPARA_REFER = new global::System.Data.DataColumn("PARA_REFER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPARA_REFER);
+                this.columnPARA_LOTNO = new global::System.Data.DataColumn("PARA_LOTNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPARA_LOTNO);
+                this.columnPERSON_ID = new global::System.Data.DataColumn("PERSON_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPERSON_ID);
+                this.columnFULLNAME = new global::System.Data.DataColumn("FULLNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFULLNAME);
+                this.columnHOSPMAIN = new global::System.Data.DataColumn("HOSPMAIN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOSPMAIN);
+                this.columnHOSPMAIN_NAME = new global::System.Data.DataColumn("HOSPMAIN_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOSPMAIN_NAME);
+                this.columnHOSPSUB = new global::System.Data.DataColumn("HOSPSUB", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOSPSUB);
+                this.columnHOSPSUB_NAME = new global::System.Data.DataColumn("HOSPSUB_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOSPSUB_NAME);
+                this.columnHOSPMAIN_NHSO = new global::System.Data.DataColumn("HOSPMAIN_NHSO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOSPMAIN_NHSO);
+                this.columnHOSPMAIN_NHSO_NAME = new global::System.Data.DataColumn("HOSPMAIN_NHSO_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOSPMAIN_NHSO_NAME);
+                this.columnHOSPSUB_NHSO = new global::System.Data.DataColumn("HOSPSUB_NHSO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOSPSUB_NHSO);
+                this.columnHOSPSUB_NHSO_NAME = new global::System.Data.DataColumn("HOSPSUB_NHSO_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOSPSUB_NHSO_NAME);
+                this.columnDATEOPD = new global::System.Data.DataColumn("DATEOPD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDATEOPD);
+                this.columnHN = new global::System.Data.DataColumn("HN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHN);
+                this.columnSUM_TOTAL = new global::System.Data.DataColumn("SUM_TOTAL", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSUM_TOTAL);
+                this.columnERROR_DETAIL = new global::System.Data.DataColumn("ERROR_DETAIL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnERROR_DETAIL);
+                this.columnCLINIC_REASON = new global::System.Data.DataColumn("CLINIC_REASON", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLINIC_REASON);
+                this.columnNHSO_REASON = new global::System.Data.DataColumn("NHSO_REASON", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNHSO_REASON);
+                this.columnPARA_STMS = new global::System.Data.DataColumn("PARA_STMS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPARA_STMS);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dtReplyRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(dtReplyRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dtCheckSummaryDataTable : global::System.Data.TypedTableBase<dtCheckSummaryRow> {
+            
+            private global::System.Data.DataColumn columnPARA_REFER;
+            
+            private global::System.Data.DataColumn columnPARA_DATEOPD;
+            
+            private global::System.Data.DataColumn columnREFER;
+            
+            private global::System.Data.DataColumn columnREFER_NAME;
+            
+            private global::System.Data.DataColumn columnCOUNT_PASS;
+            
+            private global::System.Data.DataColumn columnCOUNT_FAIL;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtCheckSummaryDataTable() {
+                this.TableName = "dtCheckSummary";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PARA_REFERColumn {
+                get {
+                    return this.columnPARA_REFER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PARA_DATEOPDColumn {
+                get {
+                    return this.columnPARA_DATEOPD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REFERColumn {
+                get {
+                    return this.columnREFER;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn REFER_NAMEColumn {
+                get {
+                    return this.columnREFER_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COUNT_PASSColumn {
+                get {
+                    return this.columnCOUNT_PASS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn COUNT_FAILColumn {
+                get {
+                    return this.columnCOUNT_FAIL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPARA_REFER = new global::System.Data.DataColumn("PARA_REFER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPARA_REFER);
+                this.columnPARA_DATEOPD = new global::System.Data.DataColumn("PARA_DATEOPD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPARA_DATEOPD);
+                this.columnREFER = new global::System.Data.DataColumn("REFER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREFER);
+                this.columnREFER_NAME = new global::System.Data.DataColumn("REFER_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnREFER_NAME);
+                this.columnCOUNT_PASS = new global::System.Data.DataColumn("COUNT_PASS", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOUNT_PASS);
+                this.columnCOUNT_FAIL = new global::System.Data.DataColumn("COUNT_FAIL", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOUNT_FAIL);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dtCheckSummaryRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(dtCheckSummaryRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dtDiagMainDataTable : global::System.Data.TypedTableBase<dtDiagMainRow> {
+            
+            private global::System.Data.DataColumn columnDIAG_CODE;
+            
+            private global::System.Data.DataColumn columnDIAG_NAME;
+            
+            private global::System.Data.DataColumn columnDRDX;
+            
+            private global::System.Data.DataColumn columnTXID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtDiagMainDataTable() {
+                this.TableName = "dtDiagMain";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DIAG_CODEColumn {
+                get {
+                    return this.columnDIAG_CODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DIAG_NAMEColumn {
+                get {
+                    return this.columnDIAG_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DRDXColumn {
+                get {
+                    return this.columnDRDX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TXIDColumn {
+                get {
+                    return this.columnTXID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnDIAG_CODE = new global::System.Data.DataColumn("DIAG_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIAG_CODE);
+                this.columnDIAG_NAME = new global::System.Data.DataColumn("DIAG_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIAG_NAME);
+                this.columnDRDX = new global::System.Data.DataColumn("DRDX", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRDX);
+                this.columnTXID = new global::System.Data.DataColumn("TXID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTXID);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dtDiagMainRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(dtDiagMainRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dtOOPDataTable : global::System.Data.TypedTableBase<dtOOPRow> {
+            
+            private global::System.Data.DataColumn columnOPER_CODE;
+            
+            private global::System.Data.DataColumn columnOPER_NAME;
+            
+            private global::System.Data.DataColumn columnDROPID;
+            
+            private global::System.Data.DataColumn columnTXID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtOOPDataTable() {
+                this.TableName = "dtOOP";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPER_CODEColumn {
+                get {
+                    return this.columnOPER_CODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OPER_NAMEColumn {
+                get {
+                    return this.columnOPER_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DROPIDColumn {
+                get {
+                    return this.columnDROPID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TXIDColumn {
+                get {
+                    return this.columnTXID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnOPER_CODE = new global::System.Data.DataColumn("OPER_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPER_CODE);
+                this.columnOPER_NAME = new global::System.Data.DataColumn("OPER_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPER_NAME);
+                this.columnDROPID = new global::System.Data.DataColumn("DROPID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDROPID);
+                this.columnTXID = new global::System.Data.DataColumn("TXID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTXID);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dtOOPRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(dtOOPRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dtCHA9DataTable : global::System.Data.TypedTableBase<dtCHA9Row> {
+            
+            private global::System.Data.DataColumn columnDIAG_CODE;
+            
+            private global::System.Data.DataColumn columnDIAG_NAME;
+            
+            private global::System.Data.DataColumn columnAMOUNT_YES;
+            
+            private global::System.Data.DataColumn columnTXID;
+            
+            private global::System.Data.DataColumn columnAMOUNT_NO;
+            
+            private global::System.Data.DataColumn columnQTY;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtCHA9DataTable() {
+                this.TableName = "dtCHA9";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DIAG_CODEColumn {
+                get {
+                    return this.columnDIAG_CODE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DIAG_NAMEColumn {
+                get {
+                    return this.columnDIAG_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMOUNT_YESColumn {
+                get {
+                    return this.columnAMOUNT_YES;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TXIDColumn {
+                get {
+                    return this.columnTXID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AMOUNT_NOColumn {
+                get {
+                    return this.columnAMOUNT_NO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QTYColumn {
+                get {
+                    return this.columnQTY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnDIAG_CODE = new global::System.Data.DataColumn("DIAG_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIAG_CODE);
+                this.columnDIAG_NAME = new global::System.Data.DataColumn("DIAG_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIAG_NAME);
+                this.columnAMOUNT_YES = new global::System.Data.DataColumn("AMOUNT_YES", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMOUNT_YES);
+                this.columnTXID = new global::System.Data.DataColumn("TXID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTXID);
+                this.columnAMOUNT_NO = new global::System.Data.DataColumn("AMOUNT_NO", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMOUNT_NO);
+                this.columnQTY = new global::System.Data.DataColumn("QTY", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQTY);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dtCHA9Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(dtCHA9Row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dtImageDataTable : global::System.Data.TypedTableBase<dtImageRow> {
+            
+            private global::System.Data.DataColumn columnFILE_NAME;
+            
+            private global::System.Data.DataColumn columnFILE_TYPE;
+            
+            private global::System.Data.DataColumn columnIMAGE;
+            
+            private global::System.Data.DataColumn columnTXID;
+            
+            private global::System.Data.DataColumn columnISEXIST_IMAGE;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtImageDataTable() {
+                this.TableName = "dtImage";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FILE_NAMEColumn {
+                get {
+                    return this.columnFILE_NAME;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FILE_TYPEColumn {
+                get {
+                    return this.columnFILE_TYPE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IMAGEColumn {
+                get {
+                    return this.columnIMAGE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TXIDColumn {
+                get {
+                    return this.columnTXID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ISEXIST_IMAGEColumn {
+                get {
+                    return this.columnISEXIST_IMAGE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnFILE_NAME = new global::System.Data.DataColumn("FILE_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFILE_NAME);
+                this.columnFILE_TYPE = new global::System.Data.DataColumn("FILE_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFILE_TYPE);
+                this.columnIMAGE = new global::System.Data.DataColumn("IMAGE", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIMAGE);
+                this.columnTXID = new global::System.Data.DataColumn("TXID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTXID);
+                this.columnISEXIST_IMAGE = new global::System.Data.DataColumn("ISEXIST_IMAGE", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnISEXIST_IMAGE);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dtImageRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(dtImageRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dtDrugDataTable : global::System.Data.TypedTableBase<dtDrugRow> {
+            
+            private global::System.Data.DataColumn columnTXID;
+            
+            private global::System.Data.DataColumn columnSTD_CODE_ID;
+            
+            private global::System.Data.DataColumn columnDRUG_CODE;
+            
+            private global::System.Data.DataColumn columnDRUG_NAME;
+            
+            private global::System.Data.DataColumn columnSTD_CODE;
+            
+            private global::System.Data.DataColumn columnQTY;
+            
+            private global::System.Data.DataColumn columnAMOUNT;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtDrugDataTable() {
+                this.TableName = "dtDrug";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTXID = new global::System.Data.DataColumn("TXID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTXID);
+                this.columnSTD_CODE_ID = new global::System.Data.DataColumn("STD_CODE_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTD_CODE_ID);
+                this.columnDRUG_CODE = new global::System.Data.DataColumn("DRUG_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRUG_CODE);
+                this.columnDRUG_NAME = new global::System.Data.DataColumn("DRUG_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDRUG_NAME);
+                this.columnSTD_CODE = new global::System.Data.DataColumn("STD_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTD_CODE);
+                this.columnQTY = new global::System.Data.DataColumn("QTY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQTY);
+                this.columnAMOUNT = new global::System.Data.DataColumn("AMOUNT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAMOUNT);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dtDrugRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(dtDrugRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dtDrugRow : global::System.Data.DataRow {
+            
+            private dtDrugDataTable tabledtDrug;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal dtDrugRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabledtDrug = ((dtDrugDataTable)(this.Table));
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void dtCompensateRowChangeEventHandler(object sender, dtCompensateRowChangeEvent e);
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class dtCompensateRowChangeEvent : global::System.EventArgs {
+            
+            private dtCompensateRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtCompensateRowChangeEvent(dtCompensateRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtCompensateRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void dtCompensateSummaryRowChangeEventHandler(object sender, dtCompensateSummaryRowChangeEvent e);
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class dtCompensateSummaryRowChangeEvent : global::System.EventArgs {
+            
+            private dtCompensateSummaryRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtCompensateSummaryRowChangeEvent(dtCompensateSummaryRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtCompensateSummaryRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public delegate void dtOPDRowChangeEventHandler(object sender, dtOPDRowChangeEvent e);
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class dtOPDRowChangeEvent : global::System.EventArgs {
+            
+            private dtOPDRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtOPDRowChangeEvent(dtOPDRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public dtOPDRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }
