@@ -56,11 +56,6 @@ namespace OPRefer
             USERS user = new USERS();
             if (fNewUser)
             {
-                if (txtFName.Text == "" || txtLName.Text == "" || txtUserName.Text == "" || txtPassword.Text == "")
-                {
-                    MyMessageBox.Show("กรุณากรอกข้อมูลให้ครบถ้วน", "OPRefer", MessageBoxButtons.OK);
-                    return;
-                }
                 user.FName = txtFName.Text;
                 user.LName = txtLName.Text;
                 user.UserName = txtUserName.Text;

@@ -52,6 +52,17 @@ namespace DevComponents.DotNetBar
     {
         public bool AntiAlias { get; set; }
         public eButtonColor ColorTable { get; set; }
+
+        /// <summary>
+        /// Draws its own face and text: Mono leaves a button's text out when the font is a little
+        /// tall for the button, as Tahoma 9pt falls back to a taller font here.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            ControlPaint.DrawButton(e.Graphics, ClientRectangle, Enabled ? ButtonState.Normal : ButtonState.Inactive);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
 
     /// <summary>A panel that shows its Text as a caption.</summary>
