@@ -272,7 +272,7 @@ namespace OPRefer
                     // These lists have no outer quotes. They are wrapped at the point of use,
                     // giving IN ('21','61',...,'H1','22',...,'H2').
                     String DruglistIU = "21','61','71','81','91','A1','B1','C1','D1','J1','H1";
-                    String DruglistOT = "22','6272','82','92','A2','B2','C2','D2','J2','H2";
+                    String DruglistOT = "22','62','72','82','92','A2','B2','C2','D2','J2','H2";
                     String surgListIU = "31','41','51";
                     String surgListOT = "32','42','52";
                     // The filters are built by joining strings. An HN or date holding a single
@@ -695,7 +695,7 @@ namespace OPRefer
                                     if (!String.IsNullOrEmpty(importDrug["DRUG_CODE_STD"].ToString()))
                                     {
                                         String keyDrugCaseIN = MasterManager.GetStdCodeKey(importDrug["DRUG_CODE_STD"].ToString());
-                                        if (!String.IsNullOrEmpty(keyDrugCaseIN))
+                                        if (!String.IsNullOrEmpty(keyDrugCaseIN) && keyDrugCaseIN != Const.DESC_NOT_FOUND_DATA)
                                         {
                                             Drug drug = new Drug();
                                             drug.TXID = opd.TXID;

@@ -219,7 +219,7 @@ namespace OPRefer
         {
             if (check)
             {
-                if (MyMessageBox.Show("ท่านต้องการจะยกเลิกการตรวจสอบข้อมูลใช่หรือไม่", "OPRefer", MessageBoxButtons.YesNo) == DialogResult.Cancel)
+                if (MyMessageBox.Show("ท่านต้องการจะยกเลิกการตรวจสอบข้อมูลใช่หรือไม่", "OPRefer", MessageBoxButtons.YesNo) == DialogResult.No)
                 {
                     e.Cancel = true;
                     return;
