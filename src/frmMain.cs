@@ -111,6 +111,7 @@ namespace OPRefer
         {
             showForm(new frmSyncMaster(online), false);
             MasterManager.Clear();
+            uctrlOPDSearch.init();
         }
 
         private void changeWorkingDir()
@@ -118,6 +119,7 @@ namespace OPRefer
             showForm(new frmWorkingDir(), false);
             loadSetting();
             MasterManager.Clear();
+            uctrlOPDSearch.init();
             uctrlOPDSearch.DoWork();
         }
 

@@ -46,6 +46,19 @@ namespace DevComponents.DotNetBar
         {
             TextAlign = (ContentAlignment)((1 << (int)fTextAlignment) << (4 * (int)fTextLineAlignment));
         }
+
+        /// <summary>
+        /// Draws its own text: Mono leaves a label's text out when the font is a little tall for
+        /// the label, as the Thai font that stands in for Tahoma here is.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            int vAlign = (int)TextAlign;
+            TextFormatFlags vFlags = TextFormatFlags.WordBreak
+                | ((vAlign & 0x444) != 0 ? TextFormatFlags.Right : (vAlign & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left)
+                | ((vAlign & 0x070) != 0 ? TextFormatFlags.VerticalCenter : (vAlign & 0x700) != 0 ? TextFormatFlags.Bottom : TextFormatFlags.Top);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, vFlags);
+        }
     }
 
     public class ButtonX : Button

@@ -127,6 +127,23 @@ namespace DevComponents.DotNetBar.Controls
     public class DataGridViewX : DataGridView
     {
         public bool SelectAllSignVisible { get; set; }
+
+        /// <summary>
+        /// Draws the text of its cells itself: Mono leaves a cell's text out when the font (here a
+        /// taller Thai font in place of Tahoma) is a little tall for the row.
+        /// </summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (e.Handled || e.RowIndex < 0 || !(e.FormattedValue is string) || e.CellStyle.Font == null)
+                return;
+            e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+            bool vSelected = (e.State & DataGridViewElementStates.Selected) != 0;
+            TextRenderer.DrawText(e.Graphics, (string)e.FormattedValue, e.CellStyle.Font, e.CellBounds,
+                vSelected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+            e.Handled = true;
+        }
     }
 
     public class ProgressBarX : ProgressBar
