@@ -148,7 +148,7 @@ namespace OPRefer.Tests
 
             Assert.Equal("สมชาย", query(Session.LogDB, "SELECT FNAME FROM OPD WHERE TXID = ?", txid).Rows[0]["FNAME"].ToString());
             Assert.Equal(2, query(Session.LogDB, "SELECT * FROM ODX WHERE TXID = ?", txid).Rows.Count);
-            Assert.Equal(1, query(Session.LogDB, "SELECT * FROM DRUG WHERE TXID = ?", txid).Rows.Count);
+            Assert.Equal(1, Util.toInt(query(Session.LogDB, "SELECT TYPE FROM DRUG WHERE TXID = ?", txid).Rows[0]["TYPE"]));
             Assert.Equal("สมศักดิ์", query(Session.OPReferDB, "SELECT FNAME FROM OPD WHERE TXID = ?", txid).Rows[0]["FNAME"].ToString());
             Assert.Equal(2, query(Session.OPReferDB, "SELECT * FROM ODX WHERE TXID = ?", txid).Rows.Count);
         }
