@@ -109,8 +109,10 @@ namespace OPRefer.Tests
         {
             uctrlOPDRegister reg = newScreen();
             fill(reg, true);
+            Session.ComputerNumber = "01";
             string txid = save(reg);
 
+            Assert.StartsWith(TestEnv.HCODE + "01", txid);
             DataRow opd = query(Session.OPReferDB, "SELECT * FROM OPD WHERE TXID = ?", txid).Rows[0];
             Assert.Equal(Const.APPROVED_NEW, Util.toInt(opd["APPROVED"]));
             Assert.Equal(DateTime.Today.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "093000", opd["DATEOPD"].ToString());

@@ -35,7 +35,10 @@ namespace OPRefer.Tests
 
             DataTable dt = Open(no, table);
 
-            Assert.Equal(expected, dt.Rows.Cast<DataRow>().Single()[column].ToString());
+            DataRow row = dt.Rows.Cast<DataRow>().Single();
+            Assert.Equal(expected, row[column].ToString());
+            if (table == "dtOPD")
+                Assert.Equal("09:30", row["DATEOPD_TIME"].ToString()); // the 09:30 visit
         }
 
         [Theory, MemberData(nameof(Reports))]

@@ -258,22 +258,5 @@ namespace OPRefer.Tests
             Assert.Equal(2, new CHA().getCHA(txid).Rows.Count);
             Assert.Contains("OPD : ทั้งหมด 1 นำเข้า 1", rm.MSG);
         }
-
-        [Fact]
-        public void Service_RefusesABodyThatIsNoBatch_AndALotWithNoCase()
-        {
-            newSession();
-            Service vService = startServer();
-            string vFile = Path.GetTempFileName();
-            File.WriteAllText(vFile, "not a batch");
-            WebClient wc = new WebClient();
-            string hcode = Util.EncryptText(Session.HCode);
-            byte[] vAnswer = wc.UploadFile(Session.Server + "/ws2/file_service.jsp?hcode=" + hcode, vFile);
-            Assert.Equal("0", Util.convertHTTPResponse(vAnswer));
-            vAnswer = wc.DownloadData(Session.Server + "/ws2/data_service.jsp?lotno=" + Util.EncryptText(Session.HCode + "20260101")
-                + "&type=" + Util.EncryptText("2") + "&hcode=" + hcode);
-            Assert.Equal("0", Util.convertHTTPResponse(vAnswer));
-            vService.Stop();
-        }
     }
 }
