@@ -77,29 +77,8 @@ namespace OPRefer
                                           "VALUES( ? , ? , ? , ? , ? , ? , ? ) ";
 
         /// <summary>
-        /// Runs through DBManager's default connection; any failure is logged to the console and
-        /// reported back as false.
-        /// </summary>
-        public bool insert()
-        {
-            bool result = true;
-            try
-            {
-                DBManager.ExecuteNonQuery(SQL_INSERT, new OleDbParameter("TXID", fTXID), new OleDbParameter("FILE_NAME", fFileName),
-                    new OleDbParameter("FILE_TYPE", fFileType.ToString()), new OleDbParameter("DATE_SEND", fDateSend),
-                    new OleDbParameter("STATUS_ID", fStatusID.ToString()), new OleDbParameter("LAST_UPDATE", fLastUpdate),
-                    new OleDbParameter("USER_UPDATE", fUserUpdate.ToString()));
-            }
-            catch (Exception ex)
-            {
-                Console.WriteLine(ex.Message);
-                result = false;
-            }
-            return result;
-        }
-
-        /// <summary>
-        /// Same insert, on a connection the caller supplies and keeps open.
+        /// Inserts on a connection the caller supplies and keeps open; any failure is logged to the
+        /// console and reported back as false.
         /// </summary>
         public bool insert(OleDbConnection pConn)
         {

@@ -552,7 +552,8 @@ namespace OPRefer
                     dr["DATEOPD"] = Util.formatDate(row["DATEOPD"].ToString());
                     // DATEOPD is stored as yyyyMMddHHmmss; the visit time is the HH:mm at the end of
                     // its short date-time form.
-                    dr["DATEOPD_TIME"] = Util.formatShortDateTime(row["DATEOPD"].ToString()).Substring(Util.formatShortDateTime(row["DATEOPD"].ToString()).Length - 5, 5);
+                    string dateTime = Util.formatShortDateTime(row["DATEOPD"].ToString());
+                    dr["DATEOPD_TIME"] = dateTime.Substring(dateTime.Length - 5, 5);
 
                     string[] arrChrgitem = {"21","31","41","51","61","71","81","91","A1","B1","C1","D1","J1","H1","22","32","42","52","62","72","82","92","A2","B2","C2","D2","J2","H2"};
                     // The first half of the codes (14 items) are TYPE 1 amounts and go to

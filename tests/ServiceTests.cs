@@ -12,6 +12,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using OPRefer.Server;
 using Xunit;
+using OleDbConnection = oprefer::System.Data.OleDb.OleDbConnection;
 using OleDbParameter = oprefer::System.Data.OleDb.OleDbParameter;
 using Record = OPRefer.Server.Record;
 
@@ -110,7 +111,9 @@ namespace OPRefer.Tests
             vFile.FileName = "refer.jpg";
             vFile.FileType = Const.FILE_TYPE_REFER;
             vFile.StatusID = 1;
-            vFile.insert();
+            OleDbConnection conn = DBManager.getDBConnection();
+            Assert.True(vFile.insert(conn));
+            DBManager.closeConnection(conn);
             Directory.CreateDirectory(Path.Combine(Session.WorkingDir, "attach", txid));
             byte[] vBytes = new byte[Const.FILE_SIZE];
             vBytes[Const.FILE_SIZE - 1] = 7;
