@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Xunit;
+using static OPRefer.Tests.TestEnv;
 
 namespace OPRefer.Tests
 {
@@ -55,11 +55,6 @@ namespace OPRefer.Tests
             };
             t.Start();
             try { run(); } finally { t.Dispose(); }
-        }
-
-        private static T field<T>(Form f, string name)
-        {
-            return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         }
 
         private static void type(Form f, string name, string text)

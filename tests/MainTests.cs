@@ -1,8 +1,8 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static OPRefer.Tests.TestEnv;
 
 namespace OPRefer.Tests
 {
@@ -36,11 +36,6 @@ namespace OPRefer.Tests
             };
             t.Start();
             try { run(); } finally { t.Dispose(); }
-        }
-
-        private static T field<T>(Form f, string name)
-        {
-            return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         }
 
         private static void login(Form f, string user, string pwd)

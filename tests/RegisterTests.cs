@@ -5,6 +5,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static OPRefer.Tests.TestEnv;
 using OleDbParameter = oprefer::System.Data.OleDb.OleDbParameter;
 
 namespace OPRefer.Tests
@@ -15,11 +16,6 @@ namespace OPRefer.Tests
     /// </summary>
     public class RegisterTests
     {
-        private static T field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         private static object call(object o, string name, params object[] args)
         {
             return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);

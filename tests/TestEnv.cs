@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -32,6 +33,14 @@ namespace OPRefer.Tests
             Session.HCode = HCODE;
             MasterManager.Clear();
             return dir;
+        }
+
+        /// <summary>
+        /// A private field of a form or screen, as the tests drive it.
+        /// </summary>
+        public static T field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
     }
 }
