@@ -61,12 +61,16 @@ namespace OPRefer
                 SQLOPD += " AND O.PERSON_ID = ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("PERSON_ID", pPID));
             }
-            // One pair of placeholders is bound whenever either end of the date range is given, so
-            // exactly two parameters are added for this one clause.
-            if (!String.IsNullOrEmpty(pDateOPDStart) || !String.IsNullOrEmpty(pDateOPDEnd))
+            // Each end of the date range is applied on its own, so a start date alone gives an
+            // open-ended ">=" filter and an end date alone an open-ended "<=" filter.
+            if (!String.IsNullOrEmpty(pDateOPDStart))
             {
-                SQLOPD += " AND O.DATEOPD BETWEEN ? AND ? ";
+                SQLOPD += " AND O.DATEOPD >= ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("DATEOPD_START", pDateOPDStart));
+            }
+            if (!String.IsNullOrEmpty(pDateOPDEnd))
+            {
+                SQLOPD += " AND O.DATEOPD <= ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("DATEOPD_END", pDateOPDEnd));
             }
             if (!String.IsNullOrEmpty(pApproved))
@@ -172,10 +176,14 @@ namespace OPRefer
                 SQLCHA += " AND O.PERSON_ID = ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("PERSON_ID", pPID));
             }
-            if (!String.IsNullOrEmpty(pDateOPDStart) || !String.IsNullOrEmpty(pDateOPDEnd))
+            if (!String.IsNullOrEmpty(pDateOPDStart))
             {
-                SQLCHA += " AND O.DATEOPD BETWEEN ? AND ? ";
+                SQLCHA += " AND O.DATEOPD >= ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("DATEOPD_START", pDateOPDStart));
+            }
+            if (!String.IsNullOrEmpty(pDateOPDEnd))
+            {
+                SQLCHA += " AND O.DATEOPD <= ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("DATEOPD_END", pDateOPDEnd));
             }
             if (!String.IsNullOrEmpty(pApproved))
@@ -274,9 +282,9 @@ namespace OPRefer
                 SQLOPDCOUNT += " AND OPD.REFER = ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("REFER", pRefer));
             }
-            // Unlike rpt, each end of the date range is applied on its own here. A start date
-            // alone gives an open-ended ">=" filter, and an end date alone gives an open-ended
-            // "<=" filter.
+            // Each end of the date range is applied on its own, as in rpt. A start date alone
+            // gives an open-ended ">=" filter, and an end date alone gives an open-ended "<="
+            // filter.
             if (!String.IsNullOrEmpty(pDateOPDStart))
             {
                 SQLOPDCOUNT += " AND OPD.DATEOPD >= ? ";
@@ -420,10 +428,14 @@ namespace OPRefer
                 SQLHead += " AND O.REFER = ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("REFER", pRefer));
             }
-            if (!String.IsNullOrEmpty(pDateOPDStart) || !String.IsNullOrEmpty(pDateOPDEnd))
+            if (!String.IsNullOrEmpty(pDateOPDStart))
             {
-                SQLHead += " AND O.DATEOPD BETWEEN ? AND ? ";
+                SQLHead += " AND O.DATEOPD >= ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("DATEOPD_START", pDateOPDStart));
+            }
+            if (!String.IsNullOrEmpty(pDateOPDEnd))
+            {
+                SQLHead += " AND O.DATEOPD <= ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("DATEOPD_END", pDateOPDEnd));
             }
             if (!String.IsNullOrEmpty(pApproved))
@@ -482,10 +494,14 @@ namespace OPRefer
                 SQLHead += " AND O.REFER = ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("REFER", pRefer));
             }
-            if (!String.IsNullOrEmpty(pDateOPDStart) || !String.IsNullOrEmpty(pDateOPDEnd))
+            if (!String.IsNullOrEmpty(pDateOPDStart))
             {
-                SQLHead += " AND O.DATEOPD BETWEEN ? AND ? ";
+                SQLHead += " AND O.DATEOPD >= ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("DATEOPD_START", pDateOPDStart));
+            }
+            if (!String.IsNullOrEmpty(pDateOPDEnd))
+            {
+                SQLHead += " AND O.DATEOPD <= ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("DATEOPD_END", pDateOPDEnd));
             }
             if (!String.IsNullOrEmpty(pApproved))
@@ -620,7 +636,7 @@ namespace OPRefer
             return dtCHA;
         }
         /// <summary>
-        /// Selects DRG-type charge rows with the USE status, for visits with the USE status,
+        /// Total DRG-type charge amount per visit, for visits and charges with the USE status,
         /// optionally limited to one statement batch.
         /// </summary>
         public DataTable rptSum1(string pSTMS)
@@ -637,6 +653,8 @@ namespace OPRefer
                 SQLSUM1 += " AND O.STMS = ? ";
                 objParam1.Add(new System.Data.OleDb.OleDbParameter("STMS", pSTMS));
             }
+
+            SQLSUM1 += " GROUP BY C.TXID ";
 
             int xx = 0;
             System.Data.OleDb.OleDbParameter[] objParam_1 = new System.Data.OleDb.OleDbParameter[objParam1.Count];

@@ -576,7 +576,7 @@ namespace OPRefer
                     }
                     // After the loop, CHRGITEM02 is overwritten with the sum of CHRGITEM02, 03 and
                     // 04. For example, 100.00 + 50.00 + 25.00 shows as "175.00". CHRGITEM03 and 04
-                    // keep their own values.
+                    // keep their own values, and SUM1 leaves them out.
                     dr["CHRGITEM02"] = (Util.toDouble((dr["CHRGITEM02"].ToString())) + Util.toDouble(dr["CHRGITEM03"].ToString()) + Util.toDouble(dr["CHRGITEM04"].ToString())).ToString("#,##0.#0");
 
                     for (int h = arrChrgitem.Length / 2; h < arrChrgitem.Length; h++)
@@ -624,6 +624,7 @@ namespace OPRefer
                     //กรณีจำนวนเงิน 0
                     for (int i = 0; i < 14; i++)
                     {
+                        if (i == 2 || i == 3) continue;
                         try
                         {
                             TOTAL += Util.toDouble(dr["CHRGITEM" + (i + 1).ToString("00")]);
@@ -669,8 +670,7 @@ namespace OPRefer
             {
                 DataRow dr = dt.NewRow();
                 // Each diagnosis row looks up its own main diagnosis (DXTYPE '1', STATUS_ID 1) by
-                // TXID and DIAG. The new row is added even when nothing matches, so dt gets one
-                // row per source row, some of them blank.
+                // TXID and DIAG. Rows that do not match add nothing.
                 DataRow[] dRow = dtDiag.Select(" DXTYPE = '1' AND STATUS_ID = " + 1 + " AND TXID = '" + row["TXID"].ToString() + "' AND DIAG = '" + row["DIAG"].ToString() + "'");
                 if (dRow.Length > 0)
                 {
@@ -679,8 +679,8 @@ namespace OPRefer
                     dr["DRDX"] = dRow[0]["DRDX"].ToString();
                     dr["TXID"] = dRow[0]["TXID"].ToString();
                     checkMain++;
+                    dt.Rows.Add(dr);
                 }
-                dt.Rows.Add(dr);
             }
             // If no source row was a main diagnosis, one blank row is added so the report still
             // has a row to show.
@@ -777,8 +777,10 @@ namespace OPRefer
                 DataRow dr = dt.NewRow();
                 if (!txid.Equals(row["TXID"].ToString()))
                 {
-                    // The running number behind the "6.n" label restarts at 1 for each new TXID.
+                    // The running number behind the "6.n" label restarts at 1 for each new TXID,
+                    // and so does the code last shown.
                     iRunNo = 1;
+                    diagCode = "";
                     txid = row["TXID"].ToString();
                 }
                 // A row is built only when DIAG_CODE changes from the previous row, so repeated
@@ -835,7 +837,7 @@ namespace OPRefer
             MemoryStream ms = new MemoryStream();
             // Save to memory using the Png format
             bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
-            byte[] bmpBytes = ms.GetBuffer();
+            byte[] bmpBytes = ms.ToArray();
             bmp.Dispose();
             ms.Close();
 
@@ -913,7 +915,7 @@ namespace OPRefer
                         string fileAttach = string.Format("{0}/{1}/{2}/{3}", workingDir, "attach", dRow[0]["TXID"].ToString(),dRow[0]["FILE_NAME"].ToString());
                         if (File.Exists(fileAttach))
                         {
-                            fs = new FileStream(fileAttach, FileMode.Open);
+                            fs = new FileStream(fileAttach, FileMode.Open, FileAccess.Read);
                             br = new BinaryReader(fs);
                             byte[] imgData = new byte[fs.Length + 1];
                             imgData = br.ReadBytes(Convert.ToInt32(fs.Length));

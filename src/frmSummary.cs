@@ -99,7 +99,7 @@ namespace OPRefer
             }
             catch (Exception ex)
             {
-                Console.WriteLine(ex.Message);
+                MyMessageBox.Show(ex.Message, "OPRefer", MessageBoxButtons.OK);
             }
         }
 

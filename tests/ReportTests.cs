@@ -33,7 +33,8 @@ namespace OPRefer.Tests
                 "TX1", Session.HCode, "10002", "3100100000001", "HN1", "20261201093000", "19800101", 0, 1, 1);
             Add("INSERT INTO CHA (TXID, CHRGITEM, TYPE, AMOUNT, STATUS_ID) VALUES (?, ?, ?, ?, ?)", "TX1", "21", 1, 150.0, 1);
 
-            DataTable dt = Open(no, table);
+            // A start date alone: the reports that filter on dates keep the visit after it.
+            DataTable dt = Open(no, table, "20261201");
 
             DataRow row = dt.Rows.Cast<DataRow>().Single();
             Assert.Equal(expected, row[column].ToString());
@@ -46,9 +47,30 @@ namespace OPRefer.Tests
         {
             TestEnv.NewWorkingDir();
 
-            DataTable dt = Open(no, table);
+            DataTable dt = Open(no, table, "");
 
             Assert.Equal("", dt.Rows.Cast<DataRow>().Single()[column].ToString());
+        }
+
+        [Fact]
+        public void Report9CountsEachChargeOnceAndEachVisitsDiagnosisCharges()
+        {
+            TestEnv.NewWorkingDir();
+            foreach (string txid in new string[] { "TX1", "TX2" })
+            {
+                Add("INSERT INTO OPD (TXID, HCODE, PERSON_ID, DATEOPD, DOB, APPROVED, STATUS_ID) VALUES (?, ?, ?, ?, ?, ?, ?)",
+                    txid, Session.HCode, "3100100000001", "20261201093000", "19800101", 1, 1);
+                // Both visits end on the same diagnosis code.
+                Add("INSERT INTO CHA9 (TXID, DIAG_CODE, TYPE, QTY, AMOUNT, STATUS_ID) VALUES (?, ?, ?, ?, ?, ?)", txid, "D1", 1, 1, 20.0, 1);
+            }
+            Add("INSERT INTO CHA (TXID, CHRGITEM, TYPE, AMOUNT, STATUS_ID) VALUES (?, ?, ?, ?, ?)", "TX1", "21", 1, 150.0, 1);
+            // Item 41 fills slot 03, which slot 02 also shows.
+            Add("INSERT INTO CHA (TXID, CHRGITEM, TYPE, AMOUNT, STATUS_ID) VALUES (?, ?, ?, ?, ?)", "TX1", "41", 1, 50.0, 1);
+
+            DataTable dtOPD = Open("9", "dtOPD", "");
+            Assert.Equal("200.00", dtOPD.Select("TXID = 'TX1'").Single()["TOTAL"].ToString());
+            DataTable dtCHA9 = Open("9", "dtCHA9", "");
+            Assert.Equal(new[] { "TX1", "TX2" }, dtCHA9.Rows.Cast<DataRow>().Select(r => r["TXID"].ToString()));
         }
 
         static void Add(string sql, params object[] values)
@@ -56,13 +78,14 @@ namespace OPRefer.Tests
             Assert.Equal(1, DBManager.ExecuteNonQuery(sql, values.Select(v => new OleDbParameter("p", v)).ToArray()));
         }
 
-        // Opens frmReport as the Reports menu does (hospital code set, other filters empty) and
-        // returns the named table its viewer shows.
-        static DataTable Open(string no, string table)
+        // Opens frmReport as the Reports menu does (hospital code set, the visit date's start as
+        // given, other filters empty) and returns the named table its viewer shows.
+        static DataTable Open(string no, string table, string start)
         {
             frmReport frm = new frmReport("report " + no);
             frm.ParaReportNo = no;
             frm.ParaHCode = Session.HCode;
+            frm.ParaDateOPDStart = start;
             frm.ParaApproved = "";
             frm.Show();
             try
