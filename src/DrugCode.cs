@@ -356,6 +356,7 @@ namespace OPRefer
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                success = false;
                 msg = ex.Message;
                 lblProcess.Text = "ไม่สามารถนำข้อมูลเข้าได้";
             }

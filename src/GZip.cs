@@ -14,9 +14,10 @@ namespace OPRefer
 
         /// <summary>
         /// Reads the whole source into memory in one buffer, so very large files cost their full
-        /// size in RAM. Errors are only written to the console, and the caller is not told.
+        /// size in RAM. Returns false when the source cannot be read or the destination written;
+        /// the error is written to the console.
         /// </summary>
-        public static void Zip(string srcFile, string dstFile)
+        public static bool Zip(string srcFile, string dstFile)
         {
             FileStream fs = null;
             FileStream zipped = null;
@@ -42,6 +43,7 @@ namespace OPRefer
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                return false;
             }
             finally
             {
@@ -61,13 +63,15 @@ namespace OPRefer
                     fs = null;
                 }
             }
+            return true;
         }
 
         /// <summary>
-        /// Streams the output in 4096-byte blocks until Read returns 0. As in Zip, errors are only
-        /// logged to the console, and a partial output file can be left behind.
+        /// Streams the output in 4096-byte blocks until Read returns 0. As in Zip, an error is
+        /// logged to the console and returns false; the partial output file it leaves behind is
+        /// not to be used.
         /// </summary>
-        public static void Unzip(string srcFile, string dstFile)
+        public static bool Unzip(string srcFile, string dstFile)
         {
             FileStream fs = null;
             FileStream unZipped = null;
@@ -91,6 +95,7 @@ namespace OPRefer
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                return false;
             }
             finally
             {
@@ -110,7 +115,7 @@ namespace OPRefer
                     fs = null;
                 }
             }
-
+            return true;
         }
     }
 }

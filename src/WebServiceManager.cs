@@ -144,11 +144,12 @@ namespace OPRefer
 
         /// <summary>
         /// Fills one code table in the masterTemp database from the records of rowType in impFile.
-        /// Rows are inserted only; nothing in the table is cleared first. An exception is logged
-        /// and swallowed, so the remaining tables still run.
+        /// Rows are inserted only; nothing in the table is cleared first. Returns false when the
+        /// table cannot be loaded; the exception is logged.
         /// </summary>
-        private void UpdateMaster(String impFile, String masterTemp, String table, int rowType, params String[] column) 
+        private bool UpdateMaster(String impFile, String masterTemp, String table, int rowType, params String[] column) 
         {
+            OleDbConnection dbConn = null;
             try
             {
                 DataTable dt = this.importFileToDataTable(impFile, masterTemp, rowType, table, column);
@@ -158,7 +159,7 @@ namespace OPRefer
                     int count = 0;
                     String text = "กำลังดำเนินการปรับปรุงข้อมูล " + table;
                     this.updateCallbackProgress(text, "0");
-                    OleDbConnection dbConn = DBManager.getDBConnection(masterTemp);
+                    dbConn = DBManager.getDBConnection(masterTemp);
 
                     // The column names build both the column list and an equal number of "?"
                     // placeholders. OLE DB binds by position, so the parameter array follows the
@@ -195,17 +196,20 @@ namespace OPRefer
 
                     DBManager.closeConnection(dbConn);
                 }
+                return dt != null;
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                DBManager.closeConnection(dbConn);
+                return false;
             }
         }
 
 		/// <summary>
 		/// The tables are filled in the temp database, which is then copied over Session.MasterDB.
-		/// The copy happens even if a table failed, since failures inside UpdateMaster are
-		/// swallowed.
+		/// A table that fails to load stops the update before the copy, so the master database
+		/// stays as it was and the form is told why.
 		/// </summary>
 		public void UpdateMaster()
 		{ 
@@ -216,14 +220,22 @@ namespace OPRefer
 			}
 		
 			if ((fCallback is frmSyncMaster)) {
-                UpdateMaster(fDataFile, fDataFile2, TABLE_DIAG, ROW_DIAG, "DIAG_CODE", "DIAG_NAME");
-                UpdateMaster(fDataFile, fDataFile2, TABLE_ICD10, ROW_ICD10, "ICD_CODE", "ICD_NAME", "ACCPDX", "CODE_CAT");
-                UpdateMaster(fDataFile, fDataFile2, TABLE_ICD9, ROW_ICD9, "OPER_CODE", "OPER_NAME");
-                UpdateMaster(fDataFile, fDataFile2, TABLE_HOSPITAL, ROW_HOSPITAL, "HCODE", "HNAME", "PROVINCE_ID");
-                UpdateMaster(fDataFile, fDataFile2, TABLE_MSGERR, ROW_MSGERR, "ERR_CODE", "ERR_DETAIL");
-                UpdateMaster(fDataFile, fDataFile2, TABLE_STD_DRUGCODE, ROW_STD_DRUGCODE, "STD_CODE_ID", "T_CODE", "STD_CODE", "TRADE_NAME");
-                File.Copy(fDataFile2, Session.MasterDB, true);
+                bool done = UpdateMaster(fDataFile, fDataFile2, TABLE_DIAG, ROW_DIAG, "DIAG_CODE", "DIAG_NAME")
+                    && UpdateMaster(fDataFile, fDataFile2, TABLE_ICD10, ROW_ICD10, "ICD_CODE", "ICD_NAME", "ACCPDX", "CODE_CAT")
+                    && UpdateMaster(fDataFile, fDataFile2, TABLE_ICD9, ROW_ICD9, "OPER_CODE", "OPER_NAME")
+                    && UpdateMaster(fDataFile, fDataFile2, TABLE_HOSPITAL, ROW_HOSPITAL, "HCODE", "HNAME", "PROVINCE_ID")
+                    && UpdateMaster(fDataFile, fDataFile2, TABLE_MSGERR, ROW_MSGERR, "ERR_CODE", "ERR_DETAIL")
+                    && UpdateMaster(fDataFile, fDataFile2, TABLE_STD_DRUGCODE, ROW_STD_DRUGCODE, "STD_CODE_ID", "T_CODE", "STD_CODE", "TRADE_NAME");
+                if (done)
+                {
+                    File.Copy(fDataFile2, Session.MasterDB, true);
+                }
+                // The form is released first, then shown why the update failed.
                 this.notifyComplete();
+                if (!done)
+                {
+                    this.updateCallbackProgress("ไม่สามารถปรับปรุงข้อมูลได้", "0");
+                }
 			}
 		}
 
@@ -584,11 +596,11 @@ namespace OPRefer
                         String opzFile = string.Format("{0}\\{1}\\{2}{3}",
                             Session.AssemblyDirectory, "temp", fLotno, ".opz");
 
-                        // The export is reported as complete only after the compressed file is
-                        // confirmed to exist.
-                        GZip.Zip(impFile, opzFile);
+                        // The export is reported as complete only after the compression succeeded
+                        // and the compressed file is confirmed to exist.
+                        bool zipped = GZip.Zip(impFile, opzFile);
                         FileInfo fileInfo = new FileInfo(opzFile);
-                        if (fileInfo.Exists)
+                        if (zipped && fileInfo.Exists)
                         {
                             this.notifyComplete(new String[] { opzFile });
                         }
@@ -618,11 +630,12 @@ namespace OPRefer
         /// </summary>
         public void updateSentData()
         {   
+            OleDbConnection dbConn = null;
             try
             {
                 int count = dtOPD.Rows.Count;
                 int i = 0;
-                OleDbConnection dbConn = DBManager.getDBConnection();
+                dbConn = DBManager.getDBConnection();
                 String ref_datetime = Util.Timestamp();
 
                 String sqlStmt = " update OPD set "
@@ -674,6 +687,7 @@ namespace OPRefer
             catch(Exception e)
             {
                 Console.WriteLine(e.Message);
+                DBManager.closeConnection(dbConn);
             }
         }
 
@@ -780,9 +794,9 @@ namespace OPRefer
             }
             catch (Exception e)
             {
-                // On a read error the rows added so far are still returned, so callers may get a
-                // partial table.
+                // A read error goes on to the caller, so no partial table is taken as complete.
                 Console.WriteLine("Exception: {0}", e);
+                throw;
             }
             return dt;
         }
@@ -794,6 +808,7 @@ namespace OPRefer
         /// </summary>
         public void UpdateResult()
         {
+            OleDbConnection dbConn = null;
             try
             {
                 if (fCallback == null || String.IsNullOrEmpty(fDataFile))
@@ -818,7 +833,7 @@ namespace OPRefer
                     {
                         int total = dtOPD.Rows.Count;
                         int count = 0;
-                        OleDbConnection dbConn = DBManager.getDBConnection();
+                        dbConn = DBManager.getDBConnection();
 
                         // LAST_UPDATE and USER_UPDATE are fixed once for the whole import, so
                         // every row updated in this run gets the same timestamp.
@@ -1159,6 +1174,7 @@ namespace OPRefer
             }
             catch (Exception e)
             {
+                DBManager.closeConnection(dbConn);
                 this.updateCallbackProgress("ไม่สามารถปรับปรุงข้อมูลได้ -> " + e.Message, null);
             }
         }

@@ -153,8 +153,14 @@ namespace OPRefer
                     this.pgbDownload.Value = 0;
 
                     // The unzip must finish before the worker thread starts, because the thread
-                    // works on resultFile.
-                    GZip.Unzip(tmpFile, resultFile);
+                    // works on resultFile. A result file that cannot be unpacked ends the check.
+                    if (!GZip.Unzip(tmpFile, resultFile))
+                    {
+                        this.check = false;
+                        this.btnDownload.Enabled = false;
+                        this.lblProgress.Text = "ไม่สามารถปรับปรุงข้อมูลได้";
+                        return;
+                    }
                     // Callback gives the worker thread this form to report to through
                     // dUpdateProgressChanged and dUpdateCompleted; it is cleared when the form
                     // closes.
@@ -166,6 +172,7 @@ namespace OPRefer
                 }
                 else
                 {
+                    this.check = false;
                     this.btnDownload.Enabled = false;
                     this.lblProgress.Text = "ไม่สามารถติดต่อกับเซิฟเวอร์ สปสช. ได้";
                 }
@@ -226,8 +233,13 @@ namespace OPRefer
                 }
             }
             // Cleared on every close that goes ahead, so the worker thread has no form to report
-            // to afterwards.
+            // to afterwards. A running download is stopped, and its handlers no longer reach the
+            // closed form.
             ws.Callback = null;
+            webClient.DownloadDataCompleted -= new DownloadDataCompletedEventHandler(downloadData_Completed);
+            webClient.DownloadFileCompleted -= new AsyncCompletedEventHandler(downloadFile_Completed);
+            webClient.CancelAsync();
+            webClient.Dispose();
         }
     }
 }

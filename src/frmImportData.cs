@@ -78,8 +78,14 @@ namespace OPRefer
                 this.pgbImport.Value = 0;
                 this.import = true;
                 // The unzip must finish before the worker thread starts, because the thread works
-                // on resultFile.
-                GZip.Unzip(openFileDialog.FileName, this.resultFile);
+                // on resultFile. A file that cannot be unpacked ends the import.
+                if (!GZip.Unzip(openFileDialog.FileName, this.resultFile))
+                {
+                    this.import = false;
+                    this.btnImport.Enabled = false;
+                    this.lblProgress.Text = "ไม่สามารถปรับปรุงข้อมูลได้";
+                    return;
+                }
                 this.ws.Callback = this;
                 this.ws.DataFile = this.resultFile;
                 new Thread(new ThreadStart(this.ws.UpdateResult)).Start();

@@ -125,7 +125,7 @@ namespace OPRefer
             }
             catch (Exception ex)
             {
-                System.Console.WriteLine(ex.Message);
+                MyMessageBox.Show(ex.Message, "OPRefer", MessageBoxButtons.OK);
             }
         }
 

@@ -120,11 +120,24 @@ namespace OPRefer
                     this.btnDownload.Enabled = false;
                     this.patch = true;
                     // The unpack and the template copy run on the UI thread before the worker
-                    // starts. Only UpdateMaster runs in the background.
-                    GZip.Unzip(this.tmpFile, this.dataFile);
-                    // Overwrites the temp database with the blank template each time, so every
-                    // update begins from an empty schema copy.
-                    File.Copy(this.masterTemplate, this.masterTemp, true);
+                    // starts. Only UpdateMaster runs in the background. If either fails, the
+                    // update ends here and the window may close again.
+                    try
+                    {
+                        if (!GZip.Unzip(this.tmpFile, this.dataFile))
+                        {
+                            throw new InvalidDataException(this.tmpFile);
+                        }
+                        // Overwrites the temp database with the blank template each time, so every
+                        // update begins from an empty schema copy.
+                        File.Copy(this.masterTemplate, this.masterTemp, true);
+                    }
+                    catch (Exception)
+                    {
+                        this.patch = false;
+                        this.lblProgress.Text = "ไม่สามารถปรับปรุงข้อมูลได้";
+                        return;
+                    }
                     // The service is handed this form as Callback, presumably to reach
                     // dPatchProgressChanged and dPatchCompleted from the worker thread.
                     this.ws.Callback = this;
@@ -163,8 +176,8 @@ namespace OPRefer
         }
         private void btnClose_Click(object sender, EventArgs e)
         {
-            // A running download is cancelled, but the form still closes right away. The
-            // completion event then fires after Close.
+            // A running download is cancelled, but the form still closes right away. Closing
+            // detaches the completion event, so it no longer fires on the closed form.
             if (this.download)
             {
                 this.cancelDownload();
@@ -186,8 +199,10 @@ namespace OPRefer
                 MyMessageBox.Show("กำลังปรับปรุงข้อมูล กรุณารอซักครู่", "OPRefer");
                 return;
             }
-            // Detaches the form from the service so no later callback reaches a closed window.
+            // Detaches the form from the service and from the download so no later callback
+            // reaches a closed window.
             this.ws.Callback = null;
+            this.webClient.DownloadFileCompleted -= new System.ComponentModel.AsyncCompletedEventHandler(this.download_Completed);
         }
         protected override void Dispose(bool disposing)
         {

@@ -12,32 +12,6 @@ namespace OPRefer.Tests
     /// </summary>
     public class MainTests
     {
-        /// <summary>
-        /// The topmost dialog is answered after the tick returns, so the tick also reaches a
-        /// dialog that the answer opens; one that never goes away is disposed after 10 seconds.
-        /// </summary>
-        private static void answer(Action<Form> act, Action run)
-        {
-            Timer t = new Timer();
-            t.Interval = 100;
-            int ticks = 0;
-            t.Tick += delegate
-            {
-                for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
-                {
-                    Form f = Application.OpenForms[i];
-                    if (f.Visible)
-                    {
-                        if (++ticks > 100) f.Dispose();
-                        else f.BeginInvoke(act, f);
-                        return;
-                    }
-                }
-            };
-            t.Start();
-            try { run(); } finally { t.Dispose(); }
-        }
-
         private static void login(Form f, string user, string pwd)
         {
             field<TextBox>(f, "txtUserName").Text = user;

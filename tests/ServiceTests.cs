@@ -24,7 +24,11 @@ namespace OPRefer.Tests
     /// </summary>
     public class ServiceTests
     {
-        private static Service startServer()
+        /// <summary>
+        /// The service stand-in on a free port, its master tables copied in; a given HOSPITAL row
+        /// is added to them.
+        /// </summary>
+        private static Service startServer(string hospitalRow = null)
         {
             TcpListener vFree = new TcpListener(IPAddress.Loopback, 0);
             vFree.Start();
@@ -34,6 +38,7 @@ namespace OPRefer.Tests
             Directory.CreateDirectory(data);
             foreach (string f in Directory.GetFiles(Path.Combine(Session.AssemblyDirectory, "data"), "*.tsv"))
                 File.Copy(f, Path.Combine(data, Path.GetFileName(f)));
+            if (hospitalRow != null) File.AppendAllText(Path.Combine(data, "HOSPITAL.tsv"), hospitalRow + "\n");
             Service vService = new Service(port, data);
             vService.Start();
             Session.Server = "http://127.0.0.1:" + port;
@@ -191,6 +196,107 @@ namespace OPRefer.Tests
             Assert.Equal(Const.DESC_NOT_FOUND_DATA, MasterManager.GetICD10Name("R51", true));
             Assert.NotEqual("", MasterManager.GetErrDetail(Const.ERROR_CHA));
             Assert.Equal("2", MasterManager.GetStdCodeKey("1000000000002"));
+        }
+
+        /// <summary>
+        /// A listener on 127.0.0.1 that Session.Server points at; the test answers its connections.
+        /// </summary>
+        private static TcpListener listen()
+        {
+            TcpListener vListener = new TcpListener(IPAddress.Loopback, 0);
+            vListener.Start();
+            Session.Server = "http://127.0.0.1:" + ((IPEndPoint)vListener.LocalEndpoint).Port;
+            return vListener;
+        }
+
+        /// <summary>
+        /// Runs the online master update to its end and returns what the form last showed; closing
+        /// it then must not be refused.
+        /// </summary>
+        private static string failedMasterUpdate()
+        {
+            DBManager.ExecuteNonQuery(DBManager.getDBConnection(Session.MasterDB), true,
+                " INSERT INTO HOSPITAL (HCODE, HNAME, PROVINCE_ID) VALUES (?, ?, ?) ",
+                new OleDbParameter("HCODE", "10009"), new OleDbParameter("HNAME", "OLD"),
+                new OleDbParameter("PROVINCE_ID", 1000));
+            frmSyncMaster form = new frmSyncMaster(true);
+            LabelX vLabel = TestEnv.field<LabelX>(form, "lblProgress");
+            form.Show();
+            ((Button)form.Controls["btnDownload"]).PerformClick();
+            DateTime vEnd = DateTime.Now.AddSeconds(30);
+            while (vLabel.Text != "ไม่สามารถปรับปรุงข้อมูลได้" && DateTime.Now < vEnd)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            string said = vLabel.Text;
+            TestEnv.answer(f => { if (f is MyMessageBox) f.Close(); }, form.Close);
+            Assert.True(form.IsDisposed);
+            MasterManager.Clear();
+            Assert.True(MasterManager.isHospitalBangkok("10009"));
+            return said;
+        }
+
+        [Fact]
+        public void MasterUpdateWithABadRow_KeepsTheMasterDb()
+        {
+            newSession();
+            Service vService = startServer("10010\tX\t1000\textra");
+            string said = failedMasterUpdate();
+            vService.Stop();
+            Assert.Equal("ไม่สามารถปรับปรุงข้อมูลได้", said);
+        }
+
+        [Fact]
+        public void MasterUpdateWithACorruptFile_KeepsTheMasterDb()
+        {
+            newSession();
+            TcpListener vListener = listen();
+            new Thread(() =>
+            {
+                using (Socket s = vListener.AcceptSocket())
+                {
+                    byte[] buf = new byte[4096];
+                    string req = "";
+                    while (!req.Contains("\r\n\r\n")) req += Encoding.ASCII.GetString(buf, 0, s.Receive(buf));
+                    s.Send(Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Length: 6\r\n\r\nnot gz"));
+                }
+            }).Start();
+            string said = failedMasterUpdate();
+            vListener.Stop();
+            Assert.Equal("ไม่สามารถปรับปรุงข้อมูลได้", said);
+        }
+
+        [Fact]
+        public void CheckClosedWhileWaiting_NoKeepsItAndYesStopsTheDownload()
+        {
+            newSession();
+            DBManager.ExecuteNonQuery(" INSERT INTO OPD (TXID, HCODE, LOT_NO, APPROVED, STATUS_ID) VALUES (?, ?, ?, ?, ?) ",
+                new OleDbParameter("TXID", "TX1"), new OleDbParameter("HCODE", Session.HCode),
+                new OleDbParameter("LOT_NO", "10001202612150001"), new OleDbParameter("APPROVED", Const.APPROVED_SENT),
+                new OleDbParameter("STATUS_ID", 1));
+            TcpListener vListener = listen();
+            frmCheckData check = new frmCheckData();
+            check.Show();
+            ((Button)check.Controls["btnDownload"]).PerformClick();
+            // The service is asked and never answers.
+            Socket s = vListener.AcceptSocket();
+            Assert.True(check.Check);
+
+            TestEnv.answer(f => { if (f is MyMessageBox) f.DialogResult = DialogResult.No; }, check.Close);
+            Assert.False(check.IsDisposed);
+            TestEnv.answer(f => { if (f is MyMessageBox) f.DialogResult = DialogResult.Yes; }, check.Close);
+            Assert.True(check.IsDisposed);
+
+            // Closing stopped the request: the connection ends instead of waiting for the answer.
+            s.ReceiveTimeout = 5000;
+            byte[] buf = new byte[4096];
+            bool closed;
+            try { while (s.Receive(buf) > 0) { } closed = true; }
+            catch (SocketException e) { closed = e.SocketErrorCode == SocketError.ConnectionReset; }
+            s.Close();
+            vListener.Stop();
+            Assert.True(closed);
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -41,6 +42,33 @@ namespace OPRefer.Tests
         public static T field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>
+        /// Runs run while a timer hands the topmost visible window to act; act runs after the tick
+        /// returns, so the tick also reaches a dialog that the answer opens; one that never goes
+        /// away is disposed after 10 seconds.
+        /// </summary>
+        public static void answer(Action<Form> act, Action run)
+        {
+            Timer t = new Timer();
+            t.Interval = 100;
+            int ticks = 0;
+            t.Tick += delegate
+            {
+                for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
+                {
+                    Form f = Application.OpenForms[i];
+                    if (f.Visible)
+                    {
+                        if (++ticks > 100) f.Dispose();
+                        else f.BeginInvoke(act, f);
+                        return;
+                    }
+                }
+            };
+            t.Start();
+            try { run(); } finally { t.Dispose(); }
         }
     }
 }
