@@ -237,6 +237,9 @@ namespace OPRefer
                 }
                 if (cmd != null)
                 {
+                    // Detaches the parameters, as ExecuteNonQuery does, so the caller can add them
+                    // to another command.
+                    cmd.Parameters.Clear();
                     cmd.Dispose();
                 }
 
@@ -382,18 +385,23 @@ namespace OPRefer
             olejrobject = System.Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
             myJROValue = new Object[] { srcConnStr, destConnStr };
 
-            olejrobject.GetType().InvokeMember("CompactDatabase",BindingFlags.InvokeMethod,null, olejrobject, myJROValue );
+            try
+            {
+                olejrobject.GetType().InvokeMember("CompactDatabase",BindingFlags.InvokeMethod,null, olejrobject, myJROValue );
 
-            // The delete must come before the move, because File.Move will not overwrite an
-            // existing file. If the move fails after this point, the compacted data is left only
-            // at pathTempFile.
-            System.IO.File.Delete(pathDataSource);
-            System.IO.File.Move(pathTempFile, pathDataSource);
- 
-            // Releases the COM object now so the JRO engine does not stay loaded until a later
-            // garbage collection.
-            Marshal.ReleaseComObject(olejrobject);
-            olejrobject = null;            
+                // The delete must come before the move, because File.Move will not overwrite an
+                // existing file. If the move fails after this point, the compacted data is left only
+                // at pathTempFile.
+                System.IO.File.Delete(pathDataSource);
+                System.IO.File.Move(pathTempFile, pathDataSource);
+            }
+            finally
+            {
+                // Releases the COM object now, also after a failure, so the JRO engine does not
+                // stay loaded until a later garbage collection.
+                Marshal.ReleaseComObject(olejrobject);
+                olejrobject = null;
+            }
         }
 }
 }

@@ -78,8 +78,10 @@ namespace OPRefer
                 msgbox.pnlYesNoCancel.Visible = true;
             }
             // Each button carries its own DialogResult, so ShowDialog returns the value of the one
-            // pressed.
-            return msgbox.ShowDialog();
+            // pressed. A dialog shown modally is not disposed when it closes, so it is here.
+            DialogResult result = msgbox.ShowDialog();
+            msgbox.Dispose();
+            return result;
         }
         #endregion
 

@@ -809,7 +809,7 @@ namespace OPRefer
                     // Lets the form repaint during a long loop over the rows.
                     System.Windows.Forms.Application.DoEvents();
                     // Convert.ToBoolean throws if CHK_ROW is DBNull. The exception falls to the
-                    // catch block, which stops the rest of the loop.
+                    // catch block, which stops the rest of the loop and clears deletable.
                     bool flag = Convert.ToBoolean(row["CHK_ROW"]);
                     if (flag)
                     {
@@ -825,6 +825,7 @@ namespace OPRefer
             catch (Exception err)
             {
                 Console.WriteLine(err.Message);
+                deletable = false;
             }
 
             // Placed after the try/catch, so the connection is closed on success and after a

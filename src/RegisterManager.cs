@@ -138,6 +138,7 @@ namespace OPRefer
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                lblProcess.Text = ex.Message;
             }
             return false;
         }
@@ -298,17 +299,25 @@ namespace OPRefer
                         // countDate counts days from 1 June 2009. DATEOPD is day/month/year in the
                         // Buddhist era, hence the 543 offset. For example, "15/06/2552" becomes 15
                         // June 2009, so countDate is 14. A positive value means the visit is after
-                        // that day.
+                        // that day. A date that is no date leaves countDate 0; the format check
+                        // below then keeps the visit from approval.
                         DateTime import = new DateTime(2009, 6, 1);
                         String[] chkClosedAppoint = row["DATEOPD"].ToString().Split(' ');
-                        String[] arrDate = chkClosedAppoint[0].Split('/');
-                        int sDay = Util.toInt(arrDate[0]);
-                        int sMonth = Util.toInt(arrDate[1]);
-                        int sYear = Util.toInt(arrDate[2]) - 543;
-                        DateTime sDate = new DateTime(sYear, sMonth, sDay);
-                        TimeSpan subDate = new TimeSpan();
-                        subDate = sDate.Subtract(import);
-                        countDate = subDate.Days;
+                        try
+                        {
+                            String[] arrDate = chkClosedAppoint[0].Split('/');
+                            int sDay = Util.toInt(arrDate[0]);
+                            int sMonth = Util.toInt(arrDate[1]);
+                            int sYear = Util.toInt(arrDate[2]) - 543;
+                            DateTime sDate = new DateTime(sYear, sMonth, sDay);
+                            TimeSpan subDate = new TimeSpan();
+                            subDate = sDate.Subtract(import);
+                            countDate = subDate.Days;
+                        }
+                        catch (Exception ex)
+                        {
+                            Console.WriteLine(ex.Message);
+                        }
                         // Only the date part before the first space is passed to Util.isBeforeNow.
                         if (Util.isBeforeNow(chkClosedAppoint[0]))
                         {
@@ -677,7 +686,7 @@ namespace OPRefer
                                     cha9.DIAGCode = importCHA9["DIAG_CODE"].ToString().ToUpper();
                                     cha9.Type = Util.toInt(importCHA9["TYPE"].ToString());
                                     cha9.Qty = Util.toInt(importCHA9["QTY"].ToString());
-                                    cha9.Amount = Util.toInt(importCHA9["AMOUNT"].ToString());
+                                    cha9.Amount = Util.toDouble(importCHA9["AMOUNT"].ToString());
                                     cha9.StatusID = 1;
                                     cha9.LastUpdate = Util.Timestamp();
                                     cha9.UserUpdate = Session.LoggedUser.UserID;

@@ -170,6 +170,7 @@ namespace OPRefer
             {
                 txtWorkDir.Text = dlgBrowseFolder.SelectedPath;
             }
+            dlgBrowseFolder.Dispose();
         }
 
         /// <summary>

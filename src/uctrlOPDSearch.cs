@@ -282,7 +282,8 @@ namespace OPRefer
         /// <summary>
         /// Runs the search and refills the existing dtOPD in place, so the grid keeps the same
         /// bound table. With alert false an empty result is silent; the delete refresh uses that.
-        /// Any exception is only written to the console, and the cursor is then reset.
+        /// Any exception is shown to the user; the count always follows the table, and the cursor
+        /// is then reset.
         /// </summary>
         private void searchOPD(bool alert)
         {
@@ -362,12 +363,12 @@ namespace OPRefer
                     }
                     dgvOPD.DataSource = dtOPD;
                 }
-                lblAmount.Text = "ผลการค้นหา จำนวน " + dtOPD.Rows.Count + " รายการ";
             }
             catch (Exception ex)
             {
-                Console.WriteLine(ex.Message);
+                MyMessageBox.Show(ex.Message, "OPRefer", MessageBoxButtons.OK);
             }
+            lblAmount.Text = "ผลการค้นหา จำนวน " + dtOPD.Rows.Count + " รายการ";
             this.Cursor = Cursors.Default;
         }
 
@@ -504,6 +505,7 @@ namespace OPRefer
             catch (Exception ex)
             {
                 Console.WriteLine("uctrlOPDSearch.btnDelete_Click -> " + ex.Message);
+                MyMessageBox.Show(ex.Message, "OPRefer", MessageBoxButtons.OK);
             }
             this.Cursor = Cursors.Default;
         }

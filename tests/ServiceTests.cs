@@ -341,7 +341,8 @@ namespace OPRefer.Tests
             string dir = Path.Combine(Path.GetTempPath(), "oprefer-eclaim-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string d = DateTime.Today.Day + "/" + DateTime.Today.Month + "/" + (DateTime.Today.Year + 543);
-            dbf(dir, "OPD", "HN,DATEOPD,TIMEOPD,REFER_NO", "1001," + d + ",0930,R001");
+            // Visit 1002's date is no date: it is kept, unapproved, and the import goes on.
+            dbf(dir, "OPD", "HN,DATEOPD,TIMEOPD,REFER_NO", "1001," + d + ",0930,R001", "1002,31/2/2569,0930,R002");
             dbf(dir, "PAT", "HN,HCODE,PERSON_ID,TITLE,FNAME,LNAME,DOB,SEX", "1001,10001,1234567890123,MR,SOMCHAI,DEE,1/1/2520,1");
             dbf(dir, "INS", "HN,HOSPMAIN,HOSPSUB", "1001,10002,10002");
             dbf(dir, "ORF", "HN,DATEOPD,REFERTYPE,DATEREFER,REFER", "1001," + d + ",1," + d + ",10003");
@@ -365,7 +366,9 @@ namespace OPRefer.Tests
             Assert.Equal("I10", new ODX().getODXMain(txid).Rows[0]["DIAG"].ToString());
             // Charge item 62 is imported with item 21.
             Assert.Equal(2, new CHA().getCHA(txid).Rows.Count);
-            Assert.Contains("OPD : ทั้งหมด 1 นำเข้า 1", rm.MSG);
+            Assert.Contains("OPD : ทั้งหมด 2 นำเข้า 2", rm.MSG);
+            dt = DBManager.ExecuteQuery(" SELECT * FROM OPD WHERE HN = ? ", new OleDbParameter("HN", "1002"));
+            Assert.Equal(0, Util.toInt(dt.Rows[0]["APPROVED"]));
         }
     }
 }
