@@ -30,8 +30,7 @@ namespace OPRefer.Tests
         /// </summary>
         private static Service startServer(string hospitalRow = null)
         {
-            TcpListener vFree = new TcpListener(IPAddress.Loopback, 0);
-            vFree.Start();
+            TcpListener vFree = listen();
             int port = ((IPEndPoint)vFree.LocalEndpoint).Port;
             vFree.Stop();
             string data = Path.Combine(Path.GetTempPath(), "oprefer-server-" + Guid.NewGuid().ToString("N"));
@@ -41,7 +40,6 @@ namespace OPRefer.Tests
             if (hospitalRow != null) File.AppendAllText(Path.Combine(data, "HOSPITAL.tsv"), hospitalRow + "\n");
             Service vService = new Service(port, data);
             vService.Start();
-            Session.Server = "http://127.0.0.1:" + port;
             return vService;
         }
 
@@ -84,6 +82,14 @@ namespace OPRefer.Tests
             return opd.TXID;
         }
 
+        private static void addHospital(string hcode, string name)
+        {
+            DBManager.ExecuteNonQuery(DBManager.getDBConnection(Session.MasterDB), true,
+                " INSERT INTO HOSPITAL (HCODE, HNAME, PROVINCE_ID) VALUES (?, ?, ?) ",
+                new OleDbParameter("HCODE", hcode), new OleDbParameter("HNAME", name),
+                new OleDbParameter("PROVINCE_ID", 1000));
+        }
+
         private static DataRow getOPD(string txid)
         {
             return new OPD().getOPD(txid).Rows[0];
@@ -92,7 +98,7 @@ namespace OPRefer.Tests
         /// <summary>
         /// Shows the form, clicks its button and pumps its messages until done() or 30 s.
         /// </summary>
-        private static void click(Form form, string button, Func<bool> done)
+        private static void press(Form form, string button, Func<bool> done)
         {
             form.Show();
             ((Button)form.Controls[button]).PerformClick();
@@ -102,6 +108,14 @@ namespace OPRefer.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        /// <summary>
+        /// As press, then the form is disposed and done() must hold.
+        /// </summary>
+        private static void click(Form form, string button, Func<bool> done)
+        {
+            press(form, button, done);
             form.Dispose();
             Assert.True(done(), form.Name + " did not finish");
         }
@@ -210,31 +224,20 @@ namespace OPRefer.Tests
         }
 
         /// <summary>
-        /// Runs the online master update to its end and returns what the form last showed; closing
-        /// it then must not be refused.
+        /// Runs the online master update until the form shows its failure; closing it then must
+        /// not be refused, and master.mdb keeps what it had.
         /// </summary>
-        private static string failedMasterUpdate()
+        private static void failedMasterUpdate()
         {
-            DBManager.ExecuteNonQuery(DBManager.getDBConnection(Session.MasterDB), true,
-                " INSERT INTO HOSPITAL (HCODE, HNAME, PROVINCE_ID) VALUES (?, ?, ?) ",
-                new OleDbParameter("HCODE", "10009"), new OleDbParameter("HNAME", "OLD"),
-                new OleDbParameter("PROVINCE_ID", 1000));
+            addHospital("10009", "OLD");
             frmSyncMaster form = new frmSyncMaster(true);
             LabelX vLabel = TestEnv.field<LabelX>(form, "lblProgress");
-            form.Show();
-            ((Button)form.Controls["btnDownload"]).PerformClick();
-            DateTime vEnd = DateTime.Now.AddSeconds(30);
-            while (vLabel.Text != "ไม่สามารถปรับปรุงข้อมูลได้" && DateTime.Now < vEnd)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            string said = vLabel.Text;
+            press(form, "btnDownload", () => vLabel.Text == "ไม่สามารถปรับปรุงข้อมูลได้");
+            Assert.Equal("ไม่สามารถปรับปรุงข้อมูลได้", vLabel.Text);
             TestEnv.answer(f => { if (f is MyMessageBox) f.Close(); }, form.Close);
             Assert.True(form.IsDisposed);
             MasterManager.Clear();
             Assert.True(MasterManager.isHospitalBangkok("10009"));
-            return said;
         }
 
         [Fact]
@@ -242,9 +245,8 @@ namespace OPRefer.Tests
         {
             newSession();
             Service vService = startServer("10010\tX\t1000\textra");
-            string said = failedMasterUpdate();
+            failedMasterUpdate();
             vService.Stop();
-            Assert.Equal("ไม่สามารถปรับปรุงข้อมูลได้", said);
         }
 
         [Fact]
@@ -262,9 +264,8 @@ namespace OPRefer.Tests
                     s.Send(Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Length: 6\r\n\r\nnot gz"));
                 }
             }).Start();
-            string said = failedMasterUpdate();
+            failedMasterUpdate();
             vListener.Stop();
-            Assert.Equal("ไม่สามารถปรับปรุงข้อมูลได้", said);
         }
 
         [Fact]
@@ -334,10 +335,7 @@ namespace OPRefer.Tests
         public void EclaimFolderImport_CreatesTheCaseWithItsCharges()
         {
             newSession();
-            DBManager.ExecuteNonQuery(DBManager.getDBConnection(Session.MasterDB), true,
-                " INSERT INTO HOSPITAL (HCODE, HNAME, PROVINCE_ID) VALUES (?, ?, ?) ",
-                new OleDbParameter("HCODE", "10002"), new OleDbParameter("HNAME", "BKK"),
-                new OleDbParameter("PROVINCE_ID", 1000));
+            addHospital("10002", "BKK");
             string dir = Path.Combine(Path.GetTempPath(), "oprefer-eclaim-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string d = DateTime.Today.Day + "/" + DateTime.Today.Month + "/" + (DateTime.Today.Year + 543);
