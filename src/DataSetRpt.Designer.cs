@@ -130,13 +130,13 @@ namespace OPRefer {
             
             private global::System.Data.DataColumn columnCLINIC_REASON;
             
-            private dtCompensateRowChangeEventHandler c;
+            private dtCompensateRowChangeEventHandler rowChangingHandler;
             
-            private dtCompensateRowChangeEventHandler d;
+            private dtCompensateRowChangeEventHandler rowChangedHandler;
             
-            private dtCompensateRowChangeEventHandler g;
+            private dtCompensateRowChangeEventHandler rowDeletingHandler;
             
-            private dtCompensateRowChangeEventHandler h;
+            private dtCompensateRowChangeEventHandler rowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public dtCompensateDataTable() {
@@ -373,44 +373,44 @@ namespace OPRefer {
             public event dtCompensateRowChangeEventHandler dtCompensateRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.c += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.c -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event dtCompensateRowChangeEventHandler dtCompensateRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.d += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.d -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event dtCompensateRowChangeEventHandler dtCompensateRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.g += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.g -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event dtCompensateRowChangeEventHandler dtCompensateRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.h += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.h -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             
@@ -590,32 +590,32 @@ namespace OPRefer {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.d != null)) {
-                    this.d(this, new dtCompensateRowChangeEvent(((dtCompensateRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new dtCompensateRowChangeEvent(((dtCompensateRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.c != null)) {
-                    this.c(this, new dtCompensateRowChangeEvent(((dtCompensateRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new dtCompensateRowChangeEvent(((dtCompensateRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.h != null)) {
-                    this.h(this, new dtCompensateRowChangeEvent(((dtCompensateRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new dtCompensateRowChangeEvent(((dtCompensateRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.g != null)) {
-                    this.g(this, new dtCompensateRowChangeEvent(((dtCompensateRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new dtCompensateRowChangeEvent(((dtCompensateRow)(e.Row)), e.Action));
                 }
             }
             

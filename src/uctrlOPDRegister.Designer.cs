@@ -10,7 +10,7 @@ namespace OPRefer
 {
     public partial class uctrlOPDRegister : UserControl
     {
-        private void InitializeComponentPart2()
+        private void InitializeDrugAndODXTabs()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -1867,8 +1867,8 @@ namespace OPRefer
         }
 
         /// <summary>
-        /// Suspends layout, creates controls, then hands setup to InitializeComponentPart2, Part3,
-        /// Part4 in order.
+        /// Suspends layout, creates controls and lays out the patient's details, then hands the tabs
+        /// to InitializeDrugAndODXTabs, InitializeODXAndOOPTabs and InitializeCHAAndFileTabs in order.
         /// </summary>
         private void InitializeComponent()
         {
@@ -2588,9 +2588,9 @@ namespace OPRefer
         	this.labelX18.Text = "อาการสำคัญ";
         	// cboInitial
         	this.cboInitial.DisplayMember = "Text";
-        	InitializeComponentPart2();
-        	InitializeComponentPart3();
-        	InitializeComponentPart4();
+        	InitializeDrugAndODXTabs();
+        	InitializeODXAndOOPTabs();
+        	InitializeCHAAndFileTabs();
         }
 
         #endregion

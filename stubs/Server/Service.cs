@@ -9,7 +9,7 @@ using System.Threading;
 namespace OPRefer.Server
 {
     /// <summary>
-    /// One record of a batch (GAPS §6): its type, its texts and, for an attachment, the file bytes.
+    /// One record of a batch: its type, its texts and, for an attachment, the file bytes.
     /// </summary>
     public class Record
     {

@@ -2,7 +2,7 @@ namespace OPRefer
 {
     public partial class uctrlOPDRegister : System.Windows.Forms.UserControl
     {
-        private void InitializeComponentPart3()
+        private void InitializeODXAndOOPTabs()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -8,7 +8,7 @@ namespace OPRefer
         /// <summary>
         /// Finishes control setup; the EndInit and ResumeLayout calls must stay last.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeCHAAndFileTabs()
         {
             System.Windows.Forms.DataGridViewCellStyle DataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle DataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
