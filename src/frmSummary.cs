@@ -32,67 +32,67 @@ namespace OPRefer
                 // their numeric codes; each label must stay paired with its countStatus argument.
                 dr = dt.NewRow();
                 dr["status"] = "ข้อมูลไม่สมบรูณ์";
-                dr["total"] = new RegisterManager().countStatus(0);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_INVALID);
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
                 dr["status"] = "รอส่งข้อมูล";
-                dr["total"] = new RegisterManager().countStatus(1);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_NEW);
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
                 dr["status"] = "รอผลการตรวจสอบ";
-                dr["total"] = new RegisterManager().countStatus(2);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_SENT);
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
                 dr["status"] = "ไม่ผ่านการตรวจสอบขั้นต้น";
-                dr["total"] = new RegisterManager().countStatus(3);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_VERIFY_FAIL);
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
                 dr["status"] = "ผ่านการตรวจสอบขั้นต้น";
-                dr["total"] = new RegisterManager().countStatus(4);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_VERIFY_PASS);
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
                 dr["status"] = "สถานพยาบาลส่งต่อ ยอมรับ";
-                dr["total"] = new RegisterManager().countStatus(5);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_REFER_ACCEPT);
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
                 dr["status"] = "สถานพยาบาลส่งต่อ ไม่ยอมรับ";
-                dr["total"] = new RegisterManager().countStatus(6);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_REFER_NOT_ACCEPT);
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
                 dr["status"] = "อุทธรณ์";
-                dr["total"] = new RegisterManager().countStatus(7);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_APPEAL);
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
                 dr["status"] = "สปสช. ยอมรับผลอุทธรณ์";
-                dr["total"] = new RegisterManager().countStatus(8);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_NHSO_APPROVED);
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
                 dr["status"] = "สปสช. ไม่ยอมรับผลอุทธรณ์";
-                dr["total"] = new RegisterManager().countStatus(9);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_NHSO_NOT_APPROVED);
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
                 dr["status"] = "สปสช. อนุมติจ่าย";
-                dr["total"] = new RegisterManager().countStatus(10);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_NHSO_PAID);
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
                 dr["status"] = "สปสช. อนุมติจ่าย (อุทธรณ์)";
-                dr["total"] = new RegisterManager().countStatus(11);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_NHSO_PAID_FROM_APPEAL);
                 dt.Rows.Add(dr);
 
                 dr = dt.NewRow();
                 dr["status"] = "ไม่เข้าเงื่อนไขกรณี OPRefer";
-                dr["total"] = new RegisterManager().countStatus(12);
+                dr["total"] = new RegisterManager().countStatus(Const.APPROVED_NOT_OPD);
                 dt.Rows.Add(dr);
 
                 dgvSummary.DataSource = dt;

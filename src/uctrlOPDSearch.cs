@@ -614,7 +614,7 @@ namespace OPRefer
             if (e.RowIndex > -1 && (e.ColumnIndex == dgvOPD.Columns["IMAGES"].Index))
             {
                 int APPROVED = Util.toInt(dgvOPD["APPROVED", e.RowIndex].Value.ToString());
-                if (APPROVED == 7)
+                if (APPROVED == Const.APPROVED_APPEAL)
                 {
                     if(dgvOPD["REQUIRE_DOC_APPEAL", e.RowIndex].Value!=null)
                     {
@@ -630,11 +630,11 @@ namespace OPRefer
                         }
                     }
                 }
-                else if (APPROVED == 3)
+                else if (APPROVED == Const.APPROVED_VERIFY_FAIL)
                 {
                     e.Value = Resources.edit;
                 }
-                else if (APPROVED == 0)
+                else if (APPROVED == Const.APPROVED_INVALID)
                 {
                     e.Value = Resources.edit;
                 }
