@@ -155,10 +155,10 @@ namespace OPRefer
 
         private void bindData(int DrugID)
         {
-            DrugCode o = new DrugCode(DrugID);
-            this.txtDrugCode.Text = o.DCode;
-            this.txtDrugName.Text = o.DrugName;
-            this.txtPrice.Text = Util. formatCurrency(o.Price);
+            DrugCode dc = new DrugCode(DrugID);
+            this.txtDrugCode.Text = dc.DCode;
+            this.txtDrugName.Text = dc.DrugName;
+            this.txtPrice.Text = Util. formatCurrency(dc.Price);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -242,8 +242,8 @@ namespace OPRefer
 
         private void txt_Enter(object sender, EventArgs e)
         {
-            TextBoxX xx = (TextBoxX)sender;
-            xx.SelectAll();
+            TextBoxX txt = (TextBoxX)sender;
+            txt.SelectAll();
         }
 
         private void txt_KeyPress(object sender, KeyPressEventArgs e)

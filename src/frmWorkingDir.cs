@@ -229,22 +229,22 @@ namespace OPRefer
             // subfolder beside the assembly.
             if (rdoStandalone.Checked || (rdoNetwork.Checked && !string.IsNullOrEmpty(txtWorkDir.Text)))
             {
-                string keywork = "";
+                string workDir = "";
                 if(rdoStandalone.Checked)
                 {
-                    keywork = Session.AssemblyDirectory + @"\db";
+                    workDir = Session.AssemblyDirectory + @"\db";
                 }
                 else
                 {
-                    keywork = txtWorkDir.Text;
+                    workDir = txtWorkDir.Text;
                 }
 
                 // The folder is written to the ini file and the session only after the databases
                 // are ready, so a failed install leaves the earlier setting in place.
-                if(prepareDatabase(keywork))
+                if(prepareDatabase(workDir))
                 {
-                    IniFile.WriteValue("OPRefer", "work_dir", keywork);
-                    Session.WorkingDir = keywork;
+                    IniFile.WriteValue("OPRefer", "work_dir", workDir);
+                    Session.WorkingDir = workDir;
                     this.Close();
                 }
             }
@@ -258,7 +258,7 @@ namespace OPRefer
         /// Closing is allowed only once the ini file holds a work_dir entry, which forces a
         /// first-time setup to finish before the window goes away.
         /// </summary>
-        private bool isClosing()
+        private bool canClose()
         {
            if(!Util.isExistIni("OPRefer","work_dir"))
            {
@@ -273,7 +273,7 @@ namespace OPRefer
         private void btnClose_Click(object sender, EventArgs e)
         {
             // Close raises FormClosing, which checks the same rule again.
-            if(isClosing())
+            if(canClose())
             {
                 this.Close();
             }
@@ -281,7 +281,7 @@ namespace OPRefer
 
         private void frmWorkingDir_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if(!isClosing())
+            if(!canClose())
             {
                 // Cancelling here also blocks the title-bar close until a database has been
                 // installed.

@@ -125,18 +125,18 @@ namespace OPRefer
             r["NAME"] = "กรุณาเลือก";
             r["VALUE"] = "";
             dt.Rows.InsertAt(r, 0);
-            int bddYear = DateTime.Now.Year;
+            int currentYear = DateTime.Now.Year;
             // The loop covers eight years, from four years before the current year to three after
             // it. VALUE is the last two digits of toGregorianYear's result, so a four-digit result
             // such as 2024 gives "24". A result shorter than four characters would make Substring
             // throw.
-            for (int year = (bddYear - 4); year < (bddYear + 4); year++)
+            for (int year = (currentYear - 4); year < (currentYear + 4); year++)
             {
-                string yyyy = (Util.toGregorianYear(year)).ToString().Substring(2, 2);
+                string yy = (Util.toGregorianYear(year)).ToString().Substring(2, 2);
                 string bdd = (Util.toBuddistYear(year)).ToString();
                 r = dt.NewRow();
                 r["NAME"] = bdd;
-                r["VALUE"] = yyyy;
+                r["VALUE"] = yy;
                 dt.Rows.Add(r);
             }
 
@@ -335,31 +335,31 @@ namespace OPRefer
                 {
                     foreach (DataRow r in dt.Rows)
                     {
-                        DataRow rows = dtOPD.NewRow();
-                        rows["CHK_ROW"] = false;
+                        DataRow newRow = dtOPD.NewRow();
+                        newRow["CHK_ROW"] = false;
                         
-                        rows["TXID"] = r["TXID"].ToString();
-                        rows["HN"] = r["HN"].ToString();
-                        rows["LOT_NO"] = r["LOT_NO"].ToString();
-                        rows["PERSON_ID"] = r["PERSON_ID"].ToString();
+                        newRow["TXID"] = r["TXID"].ToString();
+                        newRow["HN"] = r["HN"].ToString();
+                        newRow["LOT_NO"] = r["LOT_NO"].ToString();
+                        newRow["PERSON_ID"] = r["PERSON_ID"].ToString();
                         // There is no separator between title and first name; only first and last
                         // name get a space.
-                        rows["NAME"] = r["TITLE"].ToString() + r["FNAME"].ToString() + " " + r["LNAME"].ToString();
-                        rows["REFER"] = r["REFER"].ToString() + " - " + MasterManager.GetHospitalName(r["REFER"].ToString());
-                        rows["DATEOPD"] = Util.formatShortDateTime(r["DATEOPD"].ToString());
-                        rows["APPROVED"] = Util.toInt(r["APPROVED"].ToString());
-                        rows["APPROVED_NAME"] = MasterManager.GetApproved(Util.toInt(r["APPROVED"].ToString())); ;
-                        rows["ERR_CODE"] = r["ERR_CODE"].ToString();                        
-                        rows["ERR_DETAIL"] = MasterManager.GetErrDetail(r["ERR_CODE"].ToString());
-                        rows["HOSPMAIN_NHSO"] = r["HOSPMAIN_NHSO"].ToString();
-                        rows["REFER_NHSO"] = r["REFER_NHSO"].ToString();
-                        rows["CLINIC_REASON"] = r["CLINIC_REASON"].ToString();
-                        rows["NHSO_REASON"] = r["NHSO_REASON"].ToString();
-                        rows["STMS"] = r["STMS"].ToString();
-                        rows["REQUIRE_DOC_APPEAL"] = Util.toInt(r["REQUIRE_DOC_APPEAL"].ToString());
-                        rows["REQUIRE_DOC_MEMO"] = r["REQUIRE_DOC_MEMO"].ToString();
+                        newRow["NAME"] = r["TITLE"].ToString() + r["FNAME"].ToString() + " " + r["LNAME"].ToString();
+                        newRow["REFER"] = r["REFER"].ToString() + " - " + MasterManager.GetHospitalName(r["REFER"].ToString());
+                        newRow["DATEOPD"] = Util.formatShortDateTime(r["DATEOPD"].ToString());
+                        newRow["APPROVED"] = Util.toInt(r["APPROVED"].ToString());
+                        newRow["APPROVED_NAME"] = MasterManager.GetApproved(Util.toInt(r["APPROVED"].ToString())); ;
+                        newRow["ERR_CODE"] = r["ERR_CODE"].ToString();                        
+                        newRow["ERR_DETAIL"] = MasterManager.GetErrDetail(r["ERR_CODE"].ToString());
+                        newRow["HOSPMAIN_NHSO"] = r["HOSPMAIN_NHSO"].ToString();
+                        newRow["REFER_NHSO"] = r["REFER_NHSO"].ToString();
+                        newRow["CLINIC_REASON"] = r["CLINIC_REASON"].ToString();
+                        newRow["NHSO_REASON"] = r["NHSO_REASON"].ToString();
+                        newRow["STMS"] = r["STMS"].ToString();
+                        newRow["REQUIRE_DOC_APPEAL"] = Util.toInt(r["REQUIRE_DOC_APPEAL"].ToString());
+                        newRow["REQUIRE_DOC_MEMO"] = r["REQUIRE_DOC_MEMO"].ToString();
                         
-                        dtOPD.Rows.Add(rows);
+                        dtOPD.Rows.Add(newRow);
                     }
                     dgvOPD.DataSource = dtOPD;
                 }
