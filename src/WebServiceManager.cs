@@ -343,7 +343,7 @@ namespace OPRefer
         /// The name comes from Environment.TickCount, so two calls within the same tick would
         /// produce the same path.
         /// </summary>
-        private String createFile()
+        private String tempFilePath()
         {
             try
             {
@@ -455,13 +455,13 @@ namespace OPRefer
                 {
                     String txid = drow["TXID"].ToString();
                     String filename = drow["FILE_NAME"].ToString();
-                    String strw = string.Format("{0}/{1}/{2}/{3}", 
+                    String filePath = string.Format("{0}/{1}/{2}/{3}", 
                         Session.WorkingDir, "attach", txid, filename);
 
-                    FileInfo fileInfo = new FileInfo(strw);
+                    FileInfo fileInfo = new FileInfo(filePath);
                     if (fileInfo.Exists) 
                     {
-                        FileStream fis = System.IO.File.OpenRead(strw);
+                        FileStream fis = System.IO.File.OpenRead(filePath);
                         byte[] buff = new byte[fis.Length];
                         fis.Read(buff, 0, buff.Length);
                         fis.Close();
@@ -537,10 +537,10 @@ namespace OPRefer
 
 			if ((fCallback is frmSendData)) 
 			{	
-                String impFile = this.createFile();
+                String expFile = this.tempFilePath();
                 this.updateCallbackProgress("กำลังสร้างไฟล์ข้อมูล", "5");
 
-                if (impFile != null)
+                if (expFile != null)
                 {
                     // The OPD snapshot is kept in a field because updateSentData later walks these
                     // same rows to mark them as sent. The two calls must therefore run on the same
@@ -571,22 +571,22 @@ namespace OPRefer
                     this.updateCallbackProgress("กำลังประมวลผลไฟล์", "50");
                     // All seven calls append to the same file in this order. The reader tells
                     // records apart by their row-type code, not by their position in the file.
-                    bool ok1 = exportDataTableToFile(impFile, dtOPD, "TXID", "HCODE", "HN", "IS_AE", "REFER", "REFER_DATE",
+                    bool ok1 = exportDataTableToFile(expFile, dtOPD, "TXID", "HCODE", "HN", "IS_AE", "REFER", "REFER_DATE",
                         "DATEOPD", "PERSON_ID", "TITLE", "FNAME", "LNAME", "SEX", "DOB", "HOSPMAIN", "HOSPSUB", "DETAIL",
                         "LOT_NO", "CREATE_DATE", "APPEAL_DATE", "REFER_DOC", "OPD_MEMO"
                         );
 
-                    bool ok2 = exportDataTableToFile(impFile, dtODX, "TXID", "DXTYPE", "DIAG", "DRDX");
+                    bool ok2 = exportDataTableToFile(expFile, dtODX, "TXID", "DXTYPE", "DIAG", "DRDX");
 
-                    bool ok3 = exportDataTableToFile(impFile, dtOOP, "TXID", "OPER", "DROPID");
+                    bool ok3 = exportDataTableToFile(expFile, dtOOP, "TXID", "OPER", "DROPID");
 
-                    bool ok4 = exportDataTableToFile(impFile, dtCHA, "TXID", "CHRGITEM", "TYPE", "AMOUNT");
+                    bool ok4 = exportDataTableToFile(expFile, dtCHA, "TXID", "CHRGITEM", "TYPE", "AMOUNT");
 
-                    bool ok5 = exportDataTableToFile(impFile, dtCHA9, "TXID", "DIAG_CODE", "TYPE", "QTY", "AMOUNT");
+                    bool ok5 = exportDataTableToFile(expFile, dtCHA9, "TXID", "DIAG_CODE", "TYPE", "QTY", "AMOUNT");
 
-                    bool ok6 = exportDataTableToFile(impFile, dtFile, "TXID", "FILE_NAME", "FILE_TYPE", "FILE");
+                    bool ok6 = exportDataTableToFile(expFile, dtFile, "TXID", "FILE_NAME", "FILE_TYPE", "FILE");
 
-                    bool ok7 = exportDataTableToFile(impFile, dtDrug, "TXID", "STD_CODE_ID", "DRUG_CODE", "DRUG_NAME", "QTY", "PRICE", "TYPE");
+                    bool ok7 = exportDataTableToFile(expFile, dtDrug, "TXID", "STD_CODE_ID", "DRUG_CODE", "DRUG_NAME", "QTY", "PRICE", "TYPE");
 
                     // A single failed table, or a null snapshot, stops the whole batch, so a
                     // partial file is never compressed.
@@ -598,7 +598,7 @@ namespace OPRefer
 
                         // The export is reported as complete only after the compression succeeded
                         // and the compressed file is confirmed to exist.
-                        bool zipped = GZip.Zip(impFile, opzFile);
+                        bool zipped = GZip.Zip(expFile, opzFile);
                         FileInfo fileInfo = new FileInfo(opzFile);
                         if (zipped && fileInfo.Exists)
                         {
@@ -764,9 +764,9 @@ namespace OPRefer
                         // The cursor advances through each read, so the field reads below must
                         // consume exactly the bytes the record declares.
                         int row = Util.read2(buff, ref cursor);
-                        int colIndex = Util.read2(buff, ref cursor);
-                        string[] val = new string[colIndex];
-                        for (int c = 0; c < colIndex; c++)
+                        int colCount = Util.read2(buff, ref cursor);
+                        string[] val = new string[colCount];
+                        for (int c = 0; c < colCount; c++)
                         {
                             int colStrLen = Util.read2(buff, ref cursor);
                             val[c] = Util.readStr(buff, ref cursor, colStrLen);
@@ -774,7 +774,7 @@ namespace OPRefer
                         if (row == RowType)
                         {
                             DataRow drow = dt.NewRow();
-                            for (int i = 0; i < colIndex; i++)
+                            for (int i = 0; i < colCount; i++)
                             {
                                 // Every non-string column is parsed through Util.toInt, so
                                 // non-string schema columns are expected to hold whole numbers.

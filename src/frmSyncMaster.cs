@@ -65,7 +65,7 @@ namespace OPRefer
                     this.btnDownload.Text = "ยกเลิก";
                     this.pgbDownload.Value = 0;
                     this.download = true;
-                    string str = string.Format("{0}/{1}/{2}", Session.Server, "file", "master.opz");
+                    string url = string.Format("{0}/{1}/{2}", Session.Server, "file", "master.opz");
                     // Unsubscribing before subscribing keeps one handler of each kind on the
                     // shared WebClient, so a second download does not run the completion logic
                     // twice.
@@ -73,7 +73,7 @@ namespace OPRefer
                     this.webClient.DownloadFileCompleted -= new System.ComponentModel.AsyncCompletedEventHandler(this.download_Completed);
                     this.webClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.download_ProgressChanged);
                     this.webClient.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(this.download_Completed);
-                    this.webClient.DownloadFileAsync(new Uri(str), this.tmpFile);
+                    this.webClient.DownloadFileAsync(new Uri(url), this.tmpFile);
                     return;
                 }
                 this.cancelDownload();

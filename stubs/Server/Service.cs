@@ -152,9 +152,9 @@ namespace OPRefer.Server
         /// </summary>
         private static byte[] filePart(byte[] body, string contentType)
         {
-            int b = contentType == null ? -1 : contentType.IndexOf("boundary=");
-            if (b < 0) return null;
-            byte[] vEnd = Encoding.ASCII.GetBytes("\r\n--" + contentType.Substring(b + 9).Trim('"'));
+            int vBoundary = contentType == null ? -1 : contentType.IndexOf("boundary=");
+            if (vBoundary < 0) return null;
+            byte[] vEnd = Encoding.ASCII.GetBytes("\r\n--" + contentType.Substring(vBoundary + 9).Trim('"'));
             int vName = indexOf(body, Encoding.ASCII.GetBytes("name=\"file\""), 0);
             int vStart = vName < 0 ? -1 : indexOf(body, Encoding.ASCII.GetBytes("\r\n\r\n"), vName);
             int vStop = vStart < 0 ? -1 : indexOf(body, vEnd, vStart + 4);
@@ -287,21 +287,21 @@ namespace OPRefer.Server
                     else if (vClaimed > Const.MAX_VALUE_CHA) vErr = Const.ERROR_CHA;
 
                     // The case fields are echoed; the office's own fields are filled from the check.
-                    Dictionary<string, string> v = new Dictionary<string, string>();
-                    for (int i = 0; i < OPD_FIELDS.Length; i++) v[OPD_FIELDS[i]] = r.Fields[i];
-                    v["APPROVED"] = (vErr == "" ? Const.APPROVED_VERIFY_PASS : Const.APPROVED_VERIFY_FAIL).ToString();
-                    v["ERR_CODE"] = vErr;
-                    v["HOSPMAIN_NHSO"] = v["HOSPMAIN"];
-                    v["HOSPSUB_NHSO"] = v["HOSPSUB"];
-                    v["REFER_NHSO"] = v["REFER"];
-                    v["DATE_SEND"] = vDateSend[r.Fields[0]];
-                    v["STATUS_ID"] = "1";
-                    v["REQUIRE_DOC_APPEAL"] = "0";
-                    v["EDIT_REFERENCE"] = "0";
+                    Dictionary<string, string> vResult = new Dictionary<string, string>();
+                    for (int i = 0; i < OPD_FIELDS.Length; i++) vResult[OPD_FIELDS[i]] = r.Fields[i];
+                    vResult["APPROVED"] = (vErr == "" ? Const.APPROVED_VERIFY_PASS : Const.APPROVED_VERIFY_FAIL).ToString();
+                    vResult["ERR_CODE"] = vErr;
+                    vResult["HOSPMAIN_NHSO"] = vResult["HOSPMAIN"];
+                    vResult["HOSPSUB_NHSO"] = vResult["HOSPSUB"];
+                    vResult["REFER_NHSO"] = vResult["REFER"];
+                    vResult["DATE_SEND"] = vDateSend[r.Fields[0]];
+                    vResult["STATUS_ID"] = "1";
+                    vResult["REQUIRE_DOC_APPEAL"] = "0";
+                    vResult["EDIT_REFERENCE"] = "0";
 
                     Util.write2(fs, 1);
                     Util.write2(fs, RESULT_FIELDS.Length);
-                    foreach (string name in RESULT_FIELDS) Util.writeStr(fs, v.ContainsKey(name) ? v[name] : "");
+                    foreach (string name in RESULT_FIELDS) Util.writeStr(fs, vResult.ContainsKey(name) ? vResult[name] : "");
                     vCount++;
                 }
             }
