@@ -347,9 +347,8 @@ namespace OPRefer
         {
             try
             {
-                string tmpl = string.Format("{0}\\{1}\\{2}{3}", 
+                return string.Format("{0}\\{1}\\{2}{3}", 
                     Session.AssemblyDirectory, "temp", Environment.TickCount, ".tmp");
-                return tmpl;
             }
             catch (Exception e)
             {
