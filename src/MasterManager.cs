@@ -176,17 +176,17 @@ namespace OPRefer
                 dtDXSubType.Rows.Add(row);
 
                 row = dtDXSubType.NewRow();
-                row["ID"] = "2";
+                row["ID"] = Const.DXTYPE_COMORBIDITY;
                 row["Name"] = "Comorbidity";
                 dtDXSubType.Rows.Add(row);
 
                 row = dtDXSubType.NewRow();
-                row["ID"] = "3";
+                row["ID"] = Const.DXTYPE_COMPLICATION;
                 row["Name"] = "Complication";
                 dtDXSubType.Rows.Add(row);
 
                 row = dtDXSubType.NewRow();
-                row["ID"] = "4";
+                row["ID"] = Const.DXTYPE_OTHER;
                 row["Name"] = "Other";
                 dtDXSubType.Rows.Add(row);
 
@@ -232,29 +232,29 @@ namespace OPRefer
                 dtTitle.Rows.Add(row);
 
                 row = dtTitle.NewRow();
-                row["ID"] = 1;
+                row["ID"] = Const.MALE;
                 row["Name"] = "นาย";
                 dtTitle.Rows.Add(row);
 
                 row = dtTitle.NewRow();
-                row["ID"] = 2;
+                row["ID"] = Const.FEMALE;
                 row["Name"] = "นาง";
                 dtTitle.Rows.Add(row);
 
                 // Several titles share an ID. This table is not keyed, so ID does not identify a
                 // single row.
                 row = dtTitle.NewRow();
-                row["ID"] = 2;
+                row["ID"] = Const.FEMALE;
                 row["Name"] = "น.ส.";
                 dtTitle.Rows.Add(row);
 
                 row = dtTitle.NewRow();
-                row["ID"] = 1;
+                row["ID"] = Const.MALE;
                 row["Name"] = "ด.ช.";
                 dtTitle.Rows.Add(row);
 
                 row = dtTitle.NewRow();
-                row["ID"] = 2;
+                row["ID"] = Const.FEMALE;
                 row["Name"] = "ด.ญ.";
                 dtTitle.Rows.Add(row);
 
@@ -294,12 +294,12 @@ namespace OPRefer
                 dtSex.Rows.Add(row);
 
                 row = dtSex.NewRow();
-                row["ID"] = 1;
+                row["ID"] = Const.MALE;
                 row["Name"] = "ชาย";
                 dtSex.Rows.Add(row);
 
                 row = dtSex.NewRow();
-                row["ID"] = 2;
+                row["ID"] = Const.FEMALE;
                 row["Name"] = "หญิง";
                 dtSex.Rows.Add(row);
             }
@@ -366,7 +366,7 @@ namespace OPRefer
                 if (rows.Length > 0)
                 {
                     int proID = Util.toInt(rows[0]["PROVINCE_ID"]);
-                    if (proID == 1000)
+                    if (proID == Const.PROVINCE_BKK)
                     {
                         return true;
                     }
@@ -434,67 +434,67 @@ namespace OPRefer
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 0;
+                row["ID"] = Const.APPROVED_INVALID;
                 row["Name"] = "ข้อมูลไม่สมบรูณ์";
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 1;
+                row["ID"] = Const.APPROVED_NEW;
                 row["Name"] = "รอส่งข้อมูล";
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 2;
+                row["ID"] = Const.APPROVED_SENT;
                 row["Name"] = "รอผลการตรวจสอบ";
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 3;
+                row["ID"] = Const.APPROVED_VERIFY_FAIL;
                 row["Name"] = "ไม่ผ่านการตรวจสอบขั้นต้น";
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 4;
+                row["ID"] = Const.APPROVED_VERIFY_PASS;
                 row["Name"] = "ผ่านการตรวจสอบขั้นต้น";
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 5;
+                row["ID"] = Const.APPROVED_REFER_ACCEPT;
                 row["Name"] = "สถานพยาบาลส่งต่อ ยอมรับ";
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 6;
+                row["ID"] = Const.APPROVED_REFER_NOT_ACCEPT;
                 row["Name"] = "สถานพยาบาลส่งต่อ ไม่ยอมรับ";
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 7;
+                row["ID"] = Const.APPROVED_APPEAL;
                 row["Name"] = "อุทธรณ์";
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 8;
+                row["ID"] = Const.APPROVED_NHSO_APPROVED;
                 row["Name"] = "สปสช. ยอมรับผลอุทธรณ์";
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 9;
+                row["ID"] = Const.APPROVED_NHSO_NOT_APPROVED;
                 row["Name"] = "สปสช. ไม่ยอมรับผลอุทธรณ์";
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 10;
+                row["ID"] = Const.APPROVED_NHSO_PAID;
                 row["Name"] = "สปสช. อนุมติจ่าย";
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 11;
+                row["ID"] = Const.APPROVED_NHSO_PAID_FROM_APPEAL;
                 row["Name"] = "สปสช. อนุมติจ่าย (อุทธรณ์)";
                 dtApprove.Rows.Add(row);
 
                 row = dtApprove.NewRow();
-                row["ID"] = 12;
+                row["ID"] = Const.APPROVED_NOT_OPD;
                 row["Name"] = "ไม่เข้าเงื่อนไขกรณี OPRefer";
                 dtApprove.Rows.Add(row);
 
@@ -515,55 +515,55 @@ namespace OPRefer
         /// </summary>
         public static String GetApproved(int approved)
         {
-            if (approved == 0)
+            if (approved == Const.APPROVED_INVALID)
             {
                 return "ข้อมูลไม่สมบรูณ์";
             }
-            else if (approved == 1)
+            else if (approved == Const.APPROVED_NEW)
             {
                 return "รอส่งข้อมูล";
             }
-            else if (approved == 2)
+            else if (approved == Const.APPROVED_SENT)
             {
                 return "รอผลการตรวจสอบ";
             }
-            else if (approved == 3)
+            else if (approved == Const.APPROVED_VERIFY_FAIL)
             {
                 return "ไม่ผ่านการตรวจสอบขั้นต้น";
             }
-            else if (approved == 4)
+            else if (approved == Const.APPROVED_VERIFY_PASS)
             {
                 return "ผ่านการตรวจสอบขั้นต้น";
             }
-            else if (approved == 5)
+            else if (approved == Const.APPROVED_REFER_ACCEPT)
             {
                 return "สถานพยาบาลส่งต่อ ยอมรับ";
             }
-            else if (approved == 6)
+            else if (approved == Const.APPROVED_REFER_NOT_ACCEPT)
             {
                 return "สถานพยาบาลส่งต่อ ไม่ยอมรับ";
             }
-            else if (approved == 7)
+            else if (approved == Const.APPROVED_APPEAL)
             {
                 return "อุทธรณ์";
             }
-            else if (approved == 8)
+            else if (approved == Const.APPROVED_NHSO_APPROVED)
             {
                 return "สปสช. ยอมรับผลอุทธรณ์";
             }
-            else if (approved == 9)
+            else if (approved == Const.APPROVED_NHSO_NOT_APPROVED)
             {
                 return "สปสช. ไม่ยอมรับผลอุทธรณ์";
             }
-            else if (approved == 10)
+            else if (approved == Const.APPROVED_NHSO_PAID)
             {
                 return "สปสช. อนุมติจ่าย";
             }
-            else if (approved == 11)
+            else if (approved == Const.APPROVED_NHSO_PAID_FROM_APPEAL)
             {
                 return "สปสช. อนุมติจ่าย (อุทธรณ์)";
             }
-            else if (approved == 12)
+            else if (approved == Const.APPROVED_NOT_OPD)
             {
                 return "ไม่เข้าเงื่อนไขกรณี OPRefer";
             }
@@ -576,7 +576,7 @@ namespace OPRefer
         /// </summary>
         public static Boolean IsUpdatable(int approved)
         {
-            if (approved == 0 || approved == 1 || approved == 3 || approved == 6 || approved == 12)
+            if (approved == Const.APPROVED_INVALID || approved == Const.APPROVED_NEW || approved == Const.APPROVED_VERIFY_FAIL || approved == Const.APPROVED_REFER_NOT_ACCEPT || approved == Const.APPROVED_NOT_OPD)
             {
                 return true;
             }
@@ -584,7 +584,7 @@ namespace OPRefer
         }
         public static Boolean IsDeletable(int approved)
         {
-            if (approved == 1 || approved == 0)
+            if (approved == Const.APPROVED_NEW || approved == Const.APPROVED_INVALID)
             {
                 return true;
             }
@@ -649,32 +649,32 @@ namespace OPRefer
                 dtFileType.Rows.Add(row);
 
                 row = dtFileType.NewRow();
-                row["ID"] = 1;
+                row["ID"] = Const.FILE_TYPE_REFER;
                 row["Name"] = "สำเนาใบส่งต่อ";
                 dtFileType.Rows.Add(row);
 
                 row = dtFileType.NewRow();
-                row["ID"] = 2;
+                row["ID"] = Const.FILE_TYPE_INVESTIGATE;
                 row["Name"] = "สำเนาผลการตรวจชันสูตร";
                 dtFileType.Rows.Add(row);
 
                 row = dtFileType.NewRow();
-                row["ID"] = 3;
+                row["ID"] = Const.FILE_TYPE_OPD_CARD;
                 row["Name"] = "สำเนา OPD Card";
                 dtFileType.Rows.Add(row);
 
                 row = dtFileType.NewRow();
-                row["ID"] = 4;
+                row["ID"] = Const.FILE_TYPE_PRESCRIPTION;
                 row["Name"] = "สำเนาใบสั่งยา";
                 dtFileType.Rows.Add(row);
 
                 row = dtFileType.NewRow();
-                row["ID"] = 5;
+                row["ID"] = Const.FILE_TYPE_DEBT;
                 row["Name"] = "สำเนาใบแจ้งหนี้";
                 dtFileType.Rows.Add(row);
 
                 row = dtFileType.NewRow();
-                row["ID"] = 6;
+                row["ID"] = Const.FILE_TYPE_OTHER;
                 row["Name"] = "อื่นๆ";
                 dtFileType.Rows.Add(row);
             }

@@ -249,14 +249,14 @@ namespace OPRefer
             try {
                 string sqlStmt = " select * from OPD where "
                     + " ( "
-                        + " (APPROVED in ("+ 1 +","+ 3 +") "
+                        + " (APPROVED in ("+ Const.APPROVED_NEW +","+ Const.APPROVED_VERIFY_FAIL +") "
                         + " or "
-                        + " (APPROVED = " + 6 + " and APPEAL_DATE <> '' and APPEAL_DATE is not null) "
+                        + " (APPROVED = " + Const.APPROVED_REFER_NOT_ACCEPT + " and APPEAL_DATE <> '' and APPEAL_DATE is not null) "
                          + " ) "
                      + " or "
-                        + " (APPROVED = " + 7 + " and REQUIRE_DOC_APPEAL = 1 )"
+                        + " (APPROVED = " + Const.APPROVED_APPEAL + " and REQUIRE_DOC_APPEAL = 1 )"
                      + " ) " 
-                    + " and STATUS_ID = " + 1;
+                    + " and STATUS_ID = " + Const.STATUS_ENABLE;
                 DataTable dt = DBManager.ExecuteQuery(sqlStmt);
                 dt.TableName = TABLE_OPD;
                 return dt;
@@ -285,7 +285,7 @@ namespace OPRefer
                     DataTable dest = DBManager.ExecuteQuery(dbConn, false, sqlStmt);
                     if (dest != null)
                     {
-                        sqlStmt = String.Format(" select * from {0} where TXID = ? " + " and STATUS_ID = " + 1, table);
+                        sqlStmt = String.Format(" select * from {0} where TXID = ? " + " and STATUS_ID = " + Const.STATUS_ENABLE, table);
                         foreach (DataRow drow in dtOPD.Rows)
                         {
                             String txid = drow["TXID"].ToString();
@@ -322,7 +322,7 @@ namespace OPRefer
                 if (!String.IsNullOrEmpty(table))
                 {
                     OleDbConnection dbConn = DBManager.getDBConnection();
-                    String sqlStmt = String.Format(" select * from {0} where STATUS_ID = " + 1, table);
+                    String sqlStmt = String.Format(" select * from {0} where STATUS_ID = " + Const.STATUS_ENABLE, table);
                     DataTable dest = DBManager.ExecuteQuery(dbConn, false, sqlStmt);
                     if (dest != null)
                     {
@@ -508,7 +508,7 @@ namespace OPRefer
                 foreach (DataRow drow in dt.Rows)
                 {
                     int approve = Util.toInt(drow["APPROVED"]);
-                    if (approve == 1)
+                    if (approve == Const.APPROVED_NEW)
                     {
                         drow["LOT_NO"] = lotno;
                         isApproveNew = true;
@@ -660,13 +660,13 @@ namespace OPRefer
                 foreach (DataRow drow in dtOPD.Rows)
                 {
                     int approved = Util.toInt(drow["APPROVED"]);
-                    if (approved == 1 || approved == 3)
+                    if (approved == Const.APPROVED_NEW || approved == Const.APPROVED_VERIFY_FAIL)
                     {
-                        drow["APPROVED"] = 2;
+                        drow["APPROVED"] = Const.APPROVED_SENT;
                     }
-                    else if (approved == 6 || approved == 7)
+                    else if (approved == Const.APPROVED_REFER_NOT_ACCEPT || approved == Const.APPROVED_APPEAL)
                     {
-                        drow["APPROVED"] = 7;
+                        drow["APPROVED"] = Const.APPROVED_APPEAL;
                     }
 
                     OleDbParameter param1 = new OleDbParameter("APPROVED", drow["APPROVED"]);
@@ -701,12 +701,12 @@ namespace OPRefer
             {
                 String sqlStmt = " select distinct left(LOT_NO,13) AS LOT_NO " 
                     + " from OPD " 
-                    + " where STATUS_ID = " + 1
-                    + " and APPROVED <> " + 0 + " and APPROVED <> " + 1;
+                    + " where STATUS_ID = " + Const.STATUS_ENABLE
+                    + " and APPROVED <> " + Const.APPROVED_INVALID + " and APPROVED <> " + Const.APPROVED_NEW;
 
                 if (!chkAll)
                 {
-                    sqlStmt += " and APPROVED <> " + 10 + " and APPROVED <> " + 11 + " and APPROVED <> " + 9 + " and APPROVED <> " + 12;
+                    sqlStmt += " and APPROVED <> " + Const.APPROVED_NHSO_PAID + " and APPROVED <> " + Const.APPROVED_NHSO_PAID_FROM_APPEAL + " and APPROVED <> " + Const.APPROVED_NHSO_NOT_APPROVED + " and APPROVED <> " + Const.APPROVED_NOT_OPD;
                 }
 
                 DataTable dt = DBManager.ExecuteQuery(sqlStmt);
@@ -943,7 +943,7 @@ namespace OPRefer
                                     " WHERE TXID = ? " +
                                     " AND STATUS_ID <> ? ";
                                 OleDbParameter param37 = new OleDbParameter("TXID", drow["TXID"]);
-                                OleDbParameter param38 = new OleDbParameter("STATUS_ID", 2);
+                                OleDbParameter param38 = new OleDbParameter("STATUS_ID", Const.STATUS_DISABLE);
 
                                 DataTable dt = DBManager.ExecuteQuery(dbConn, false, chaStmt, new OleDbParameter[] { param37, param38 });
 
@@ -1023,7 +1023,7 @@ namespace OPRefer
                                             OleDbParameter param46 = new OleDbParameter("CHRGITEM", vals[0]);
                                             OleDbParameter param47 = new OleDbParameter("TYPE", vals[1]);
                                             OleDbParameter param48 = new OleDbParameter("AMOUNT", vals[2]);
-                                            OleDbParameter param49 = new OleDbParameter("STATUS_ID", 1);
+                                            OleDbParameter param49 = new OleDbParameter("STATUS_ID", Const.STATUS_ENABLE);
                                             OleDbParameter param50 = new OleDbParameter("LAST_UPDATE", Util.Timestamp());
                                             OleDbParameter param51 = new OleDbParameter("USER_UPDATE", Session.LoggedUser.UserID);
 
@@ -1044,7 +1044,7 @@ namespace OPRefer
                                                 + " WHERE TXID = ? "
                                                 + " AND CHRGITEM = ? ";
 
-                                    OleDbParameter param52 = new OleDbParameter("STATUS_ID", 2);
+                                    OleDbParameter param52 = new OleDbParameter("STATUS_ID", Const.STATUS_DISABLE);
                                     OleDbParameter param53 = new OleDbParameter("LAST_UPDATE", Util.Timestamp());
                                     OleDbParameter param54 = new OleDbParameter("USER_UPDATE", Session.LoggedUser.UserID);
                                     OleDbParameter param55 = new OleDbParameter("TXID", drow["TXID"]);
@@ -1060,7 +1060,7 @@ namespace OPRefer
                                     " WHERE TXID = ? " +
                                     " AND STATUS_ID <> ? ";
                                 OleDbParameter param57 = new OleDbParameter("TXID", drow["TXID"]);
-                                OleDbParameter param58 = new OleDbParameter("STATUS_ID", 2);
+                                OleDbParameter param58 = new OleDbParameter("STATUS_ID", Const.STATUS_DISABLE);
 
                                 DataTable dt2 = DBManager.ExecuteQuery(dbConn, false, cha9Stmt, new OleDbParameter[] { param57, param58 });
 
@@ -1133,7 +1133,7 @@ namespace OPRefer
                                             OleDbParameter param68 = new OleDbParameter("TYPE", vals[1]);
                                             OleDbParameter param69 = new OleDbParameter("QTY", vals[2]);
                                             OleDbParameter param70 = new OleDbParameter("AMOUNT", vals[3]);
-                                            OleDbParameter param71 = new OleDbParameter("STATUS_ID", 1);
+                                            OleDbParameter param71 = new OleDbParameter("STATUS_ID", Const.STATUS_ENABLE);
                                             OleDbParameter param72 = new OleDbParameter("LAST_UPDATE", Util.Timestamp());
                                             OleDbParameter param73 = new OleDbParameter("USER_UPDATE", Session.LoggedUser.UserID);
 
@@ -1152,7 +1152,7 @@ namespace OPRefer
                                                 + " WHERE TXID = ? "
                                                 + " AND DIAG_CODE = ? ";
 
-                                    OleDbParameter param74 = new OleDbParameter("STATUS_ID", 2);
+                                    OleDbParameter param74 = new OleDbParameter("STATUS_ID", Const.STATUS_DISABLE);
                                     OleDbParameter param75 = new OleDbParameter("LAST_UPDATE", Util.Timestamp());
                                     OleDbParameter param76 = new OleDbParameter("USER_UPDATE", Session.LoggedUser.UserID);
                                     OleDbParameter param77 = new OleDbParameter("TXID", drow["TXID"]);

@@ -105,7 +105,7 @@ namespace OPRefer
                     // read uri result download
                     string uri = Util.convertHTTPResponse(e.Result);
                     // An empty reply or the text "0" means the server produced no result address.
-                    if (!String.IsNullOrEmpty(uri) && uri != "0")
+                    if (!String.IsNullOrEmpty(uri) && uri != Const.WS_FAILED)
                         downloadResult(uri);
                     else
                     {

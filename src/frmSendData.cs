@@ -30,7 +30,7 @@ namespace OPRefer
             exportType = txType;
             // Type 2 is the offline save to disk; any other value is treated as online, though
             // export_Completed uploads only for type 1.
-            if (exportType == 2)
+            if (exportType == Const.TX_OFFLINE)
             {
                 this.Text = "ส่งข้อมูลไปยัง สปสช. (Offline)";
                 lblProgress.Text = "กรุณากดปุ่มบันทึกข้อมูลเพื่อดำเนินการ";
@@ -67,7 +67,7 @@ namespace OPRefer
 
                 OPD opd = new OPD();
 
-                DataTable dtOPD = opd.search(1);
+                DataTable dtOPD = opd.search(Const.APPROVED_NEW);
                 if (dtOPD.Rows.Count > 0)
                 {
                     DataRow newDataRow = dt.NewRow();
@@ -81,7 +81,7 @@ namespace OPRefer
                     cntStatusNew = dtOPD.Rows.Count;
                 }
 
-                dtOPD = opd.search(3);
+                dtOPD = opd.search(Const.APPROVED_VERIFY_FAIL);
                 if (dtOPD.Rows.Count > 0)
                 {
                     DataRow newDataRow = dt.NewRow();
@@ -167,7 +167,7 @@ namespace OPRefer
         /// </summary>
         private void cancelUpload()
         {
-            if (exportType == 2)
+            if (exportType == Const.TX_OFFLINE)
             {
                 lblProgress.Text = "กำลังยกเลิกการบันทึกข้อมูล";
             }
@@ -195,7 +195,7 @@ namespace OPRefer
 
             if (cancel == false)
             {
-                if (exportType == 1)
+                if (exportType == Const.TX_ONLINE)
                 {
                     saveToServer(expFile);
                 }
@@ -206,7 +206,7 @@ namespace OPRefer
             }
             else
             {
-                if (exportType == 2)
+                if (exportType == Const.TX_OFFLINE)
                 {
                     lblProgress.Text = "ยกเลิกการบันทึกข้อมูล";
                 }
@@ -252,7 +252,7 @@ namespace OPRefer
 
             if (cancel == true)
             {
-                if (exportType == 2)
+                if (exportType == Const.TX_OFFLINE)
                 {
                     MyMessageBox.Show("กำลังยกเลิกการบันทึกข้อมูล กรุณารอซักครู่", "OPRefer");
                 }
@@ -345,7 +345,7 @@ namespace OPRefer
 
                     // A response body of "0" is treated as a server-side failure; any other value
                     // counts as accepted.
-                    if (result != "0")
+                    if (result != Const.WS_FAILED)
                     {
                         updateSentData();
                     }
@@ -396,7 +396,7 @@ namespace OPRefer
         {
             pgbUpload.Value = 100;
             
-            if (exportType == 2)
+            if (exportType == Const.TX_OFFLINE)
             {
                 lblProgress.Text = "บันทึกข้อมูลเรียบร้อยแล้ว";
             }

@@ -283,7 +283,7 @@ namespace OPRefer.Server
 
                     string vErr = "";
                     if (!vHospital.ContainsKey(r.Fields[13])) vErr = Const.ERROR_HOSPITAL;
-                    else if (!vChild.Exists(c => c.Type == 2 && c.Fields[1] == "1" && vMainDX.Contains(c.Fields[2]))) vErr = Const.ERROR_ICD10;
+                    else if (!vChild.Exists(c => c.Type == 2 && c.Fields[1] == Const.DXTYPE_MAIN && vMainDX.Contains(c.Fields[2]))) vErr = Const.ERROR_ICD10;
                     else if (vClaimed > Const.MAX_VALUE_CHA) vErr = Const.ERROR_CHA;
 
                     // The case fields are echoed; the office's own fields are filled from the check.
@@ -295,7 +295,7 @@ namespace OPRefer.Server
                     vResult["HOSPSUB_NHSO"] = vResult["HOSPSUB"];
                     vResult["REFER_NHSO"] = vResult["REFER"];
                     vResult["DATE_SEND"] = vDateSend[r.Fields[0]];
-                    vResult["STATUS_ID"] = "1";
+                    vResult["STATUS_ID"] = Const.STATUS_ENABLE.ToString();
                     vResult["REQUIRE_DOC_APPEAL"] = "0";
                     vResult["EDIT_REFERENCE"] = "0";
 
