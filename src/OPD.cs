@@ -580,7 +580,7 @@ namespace OPRefer
                 {
                     // Key prefix: HCode + ComputerNumber + the last two digits of the year + MMdd
                     // + HHmmss. For example, at 14:05:09 the time part is "140509".
-                    String tieneKey = Session.HCode + Session.ComputerNumber
+                    String newTXID = Session.HCode + Session.ComputerNumber
                         + DateTime.Now.Year.ToString().Substring(2, 2)
                         + DateTime.Now.ToString("MMdd")
                         + DateTime.Now.ToString("HHmmss");
@@ -588,7 +588,7 @@ namespace OPRefer
                     // Counts the TXIDs that already start with this prefix, so records created in
                     // the same second get different suffixes.
                     sql = " SELECT DISTINCT(TXID) from OPD where TXID like ? ";
-                    param1 = new OleDbParameter("TXID", tieneKey + "%");
+                    param1 = new OleDbParameter("TXID", newTXID + "%");
 
                     _dt = DBManager.ExecuteQuery(sql, param1);
 
@@ -599,17 +599,17 @@ namespace OPRefer
                         // "00004".
                         int count = _dt.Rows.Count + 1;
 
-                        tieneKey += count.ToString("0000#");
+                        newTXID += count.ToString("0000#");
 
                         sql = " UPDATE OPD SET TXID = ? WHERE AUTOID = ? ";
-                        param1 = new OleDbParameter("TXID", tieneKey);
+                        param1 = new OleDbParameter("TXID", newTXID);
                         param2 = new OleDbParameter("AUTOID", autoID.ToString());
                         // The TXID is only stored back on the object when exactly one row was
                         // updated.
-                        int cmd = DBManager.ExecuteNonQuery(sql, param1, param2);
-                        if (cmd == 1)
+                        int updated = DBManager.ExecuteNonQuery(sql, param1, param2);
+                        if (updated == 1)
                         {
-                            fTXID = tieneKey;
+                            fTXID = newTXID;
                         }
                     }
                 }
@@ -624,7 +624,7 @@ namespace OPRefer
         /// </summary>
         public bool insert(OleDbConnection pConn)
         {
-            bool flag = true;
+            bool result = true;
 
             try
             {
@@ -732,13 +732,13 @@ namespace OPRefer
                     {
                         // Same prefix layout as insert(): HCode, ComputerNumber, two-digit year,
                         // MMdd, HHmmss.
-                        String tieneKey = Session.HCode + Session.ComputerNumber
+                        String newTXID = Session.HCode + Session.ComputerNumber
                             + DateTime.Now.Year.ToString().Substring(2, 2)
                             + DateTime.Now.ToString("MMdd")
                             + DateTime.Now.ToString("HHmmss");
 
                         sql = " SELECT DISTINCT(TXID) from OPD where TXID like ? ";
-                        param1 = new OleDbParameter("TXID", tieneKey + "%");
+                        param1 = new OleDbParameter("TXID", newTXID + "%");
 
                         _dt = DBManager.ExecuteQuery(pConn, false, sql, param1);
 
@@ -748,17 +748,17 @@ namespace OPRefer
                             // "00003".
                             int count = _dt.Rows.Count + 1;
 
-                            tieneKey += count.ToString("0000#");
+                            newTXID += count.ToString("0000#");
 
                             sql = " UPDATE OPD SET TXID = ? WHERE AUTOID = ? ";
-                            param1 = new OleDbParameter("TXID", tieneKey);
+                            param1 = new OleDbParameter("TXID", newTXID);
                             param2 = new OleDbParameter("AUTOID", autoID.ToString());
 
-                            int cmd = DBManager.ExecuteNonQuery(pConn, false, sql, param1, param2);
+                            int updated = DBManager.ExecuteNonQuery(pConn, false, sql, param1, param2);
                             // The generated key is adopted only when exactly one row changed.
-                            if (cmd == 1)
+                            if (updated == 1)
                             {
-                                fTXID = tieneKey;
+                                fTXID = newTXID;
                             }
                         }
 
@@ -768,9 +768,9 @@ namespace OPRefer
             catch (Exception err)
             {
                 Console.WriteLine(err.Message);
-                flag = false;
+                result = false;
             }
-            return flag;
+            return result;
         }
 
         /// <summary>
@@ -810,8 +810,8 @@ namespace OPRefer
                     System.Windows.Forms.Application.DoEvents();
                     // Convert.ToBoolean throws if CHK_ROW is DBNull. The exception falls to the
                     // catch block, which stops the rest of the loop and clears deletable.
-                    bool flag = Convert.ToBoolean(row["CHK_ROW"]);
-                    if (flag)
+                    bool isChecked = Convert.ToBoolean(row["CHK_ROW"]);
+                    if (isChecked)
                     {
                         if (MasterManager.IsDeletable(Util.toInt(row["APPROVED"])))
                             delete(conn, row["TXID"].ToString());
@@ -1066,7 +1066,7 @@ namespace OPRefer
         public bool isExist(OleDbConnection pConn, string pHCODE, string pHN, string pDateOPD)
         {
             DataTable _dt = null;
-            bool flag = false;
+            bool exists = false;
 
             try
             {
@@ -1077,15 +1077,15 @@ namespace OPRefer
 
                 // This query runs through the default ExecuteQuery overload, not through pConn.
                 _dt = DBManager.ExecuteQuery(sql, param1, param2, param3);
-                if (_dt.Rows.Count > 0) flag = true;
+                if (_dt.Rows.Count > 0) exists = true;
             }
             catch (Exception err)
             {
                 Console.WriteLine(err.Message);
-                flag = false;
+                exists = false;
             }
 
-            return flag;
+            return exists;
         }
     }
 }
