@@ -111,7 +111,7 @@ namespace OPRefer
         /// </summary>
         public Boolean insertCHA(OleDbConnection pConn)
         {
-            Boolean bl = true;
+            Boolean result = true;
             try
             {
                 string sql = " INSERT INTO CHA " +
@@ -132,10 +132,10 @@ namespace OPRefer
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
-                bl = false;
+                result = false;
             }
 
-            return bl;
+            return result;
         }
 
         /// <summary>

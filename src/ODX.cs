@@ -301,12 +301,12 @@ namespace OPRefer
         {
             int result = 0;
 
-            String strInsert = " DELETE FROM ODX " +
+            String strDelete = " DELETE FROM ODX " +
                 " WHERE  TXID = ? ";
 
             OleDbParameter cnTXID = new OleDbParameter("TXID", pTXID);
 
-            result = DBManager.ExecuteNonQuery(strInsert, cnTXID);
+            result = DBManager.ExecuteNonQuery(strDelete, cnTXID);
 
             return result;
         }
