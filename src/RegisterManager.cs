@@ -84,29 +84,29 @@ namespace OPRefer
                 // Each name in this list is a file tag that must be present, and each is deleted
                 // as its DBF file is found. Whatever is left after the scan names the missing
                 // files. Tags such as IPD and ADP are loaded when present but are not required.
-                String aFile = " OPD PAT INS ORF ODX OOP CHA  AER CHA9 DRUG ";
+                String missingFiles = " OPD PAT INS ORF ODX OOP CHA  AER CHA9 DRUG ";
                 String[] aListFile = System.IO.Directory.GetFiles(FolderPath);
 
                 foreach (String filePathName in aListFile)
                 {
                     // The file name is taken after the last backslash. The extension is the text
                     // after the first dot, so "OPD.DBF" passes and "OPD.BAK.DBF" does not.
-                    String[] file = filePathName.Split('\\');
-                    String FileName = file[file.Length-1];
-                    String[] path = FileName.Split('.');
-                    if (path.Length > 1 && path[1].ToUpper().Equals("DBF"))
+                    String[] pathParts = filePathName.Split('\\');
+                    String FileName = pathParts[pathParts.Length-1];
+                    String[] nameParts = FileName.Split('.');
+                    if (nameParts.Length > 1 && nameParts[1].ToUpper().Equals("DBF"))
                     {
                         // getData hands back the list with the found tag removed, and that list is
                         // passed into the next call.
-                        aFile = getData(FolderPath, path[0], aFile);
+                        missingFiles = getData(FolderPath, nameParts[0], missingFiles);
                     }
                 }
                 // For example, if CHA and DRUG are missing, the leftover spaces around them become
                 // commas, so the label shows "CHA,DRUG" with extra commas where spaces were
                 // doubled.
-                aFile = aFile.Trim();
-                aFile = aFile.Replace(" ", ",");
-                if (aFile.Equals(""))
+                missingFiles = missingFiles.Trim();
+                missingFiles = missingFiles.Replace(" ", ",");
+                if (missingFiles.Equals(""))
                 {
                     // The import runs only when every required tag has been found. This guarantees
                     // that every table insert reads has been loaded.
@@ -131,7 +131,7 @@ namespace OPRefer
                 else
                 {
                     process.Value = 0;
-                    lblProcess.Text = "ไม่พบไฟล์ : " + aFile;
+                    lblProcess.Text = "ไม่พบไฟล์ : " + missingFiles;
                     return false;
                 }
             }
@@ -152,91 +152,91 @@ namespace OPRefer
           /// The file name is matched by substring, and the first branch that matches wins. A name
           /// holding two tags is loaded only under the earlier one.
           /// </summary>
-          private String getData(String FolderPath, String filename,String use)
+          private String getData(String FolderPath, String filename,String missingFiles)
         {
             if (filename.ToUpper().IndexOf("INS") != -1)
             {
                 dtINS = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("INS", "");
+                missingFiles = missingFiles.Replace("INS", "");
             }
             else if (filename.ToUpper().IndexOf("PAT") != -1)
             {
                 dtPAT = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("PAT", "");
+                missingFiles = missingFiles.Replace("PAT", "");
             }
             else if (filename.ToUpper().IndexOf("OPD") != -1)
             {
                 dtOPD = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("OPD", "");
+                missingFiles = missingFiles.Replace("OPD", "");
             }
             else if (filename.ToUpper().IndexOf("ORF") != -1)
             {
                 dtORF = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("ORF", "");
+                missingFiles = missingFiles.Replace("ORF", "");
             }
             else if (filename.ToUpper().IndexOf("ODX") != -1)
             {
                 dtODX = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("ODX", "");
+                missingFiles = missingFiles.Replace("ODX", "");
             }
             else if (filename.ToUpper().IndexOf("OOP") != -1)
             {
                 dtOOP = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("OOP", "");
+                missingFiles = missingFiles.Replace("OOP", "");
             }
             else if (filename.ToUpper().IndexOf("IPD") != -1)
             {
                 dtIPD = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("IPD", "");
+                missingFiles = missingFiles.Replace("IPD", "");
             }
             else if (filename.ToUpper().IndexOf("IRF") != -1)
             {
                 dtIRF = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("IRF", "");
+                missingFiles = missingFiles.Replace("IRF", "");
             }
             else if (filename.ToUpper().IndexOf("IDX") != -1)
             {
                 dtIDX = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("IDX", "");
+                missingFiles = missingFiles.Replace("IDX", "");
             }
             else if (filename.ToUpper().IndexOf("IOP") != -1)
             {
                 dtIOP = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("IOP", "");
+                missingFiles = missingFiles.Replace("IOP", "");
             }
             else if (filename.ToUpper().IndexOf("CHT") != -1)
             {
                 dtCHT = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("CHT", "");
+                missingFiles = missingFiles.Replace("CHT", "");
             }
             else if (filename.ToUpper().IndexOf("CHA9") != -1)
             {
                 dtCHA9 = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("CHA9", "");
+                missingFiles = missingFiles.Replace("CHA9", "");
             }
             else if (filename.ToUpper().IndexOf("CHA") != -1 && filename.ToUpper().IndexOf("CHA9") == -1)
             {
                 dtCHA = DBFtoDataTable(FolderPath, filename);
                 // The trailing space matters. "CHA " matches only the standalone CHA tag in the
                 // list, so the "CHA9" token survives until its own file is found.
-                use = use.Replace("CHA ", "");
+                missingFiles = missingFiles.Replace("CHA ", "");
             }
             else if (filename.ToUpper().IndexOf("AER") != -1)
             {
                 dtAER = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("AER", "");
+                missingFiles = missingFiles.Replace("AER", "");
             }
             else if (filename.ToUpper().IndexOf("ADP") != -1)
             {
                 dtADP = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("ADP", "");
+                missingFiles = missingFiles.Replace("ADP", "");
             }
             else if (filename.ToUpper().IndexOf("DRUG") != -1)
             {
                 dtDRUG = DBFtoDataTable(FolderPath, filename);
-                use = use.Replace("DRUG", "");
+                missingFiles = missingFiles.Replace("DRUG", "");
             }
-            return use;
+            return missingFiles;
         }
         /// <summary>
         /// Reads the DBF tables loaded by getData and writes new, not yet stored visits with their
@@ -301,17 +301,17 @@ namespace OPRefer
                         // June 2009, so countDate is 14. A positive value means the visit is after
                         // that day. A date that is no date leaves countDate 0; the format check
                         // below then keeps the visit from approval.
-                        DateTime import = new DateTime(2009, 6, 1);
-                        String[] chkClosedAppoint = row["DATEOPD"].ToString().Split(' ');
+                        DateTime countFrom = new DateTime(2009, 6, 1);
+                        String[] dateAndTime = row["DATEOPD"].ToString().Split(' ');
                         try
                         {
-                            String[] arrDate = chkClosedAppoint[0].Split('/');
+                            String[] arrDate = dateAndTime[0].Split('/');
                             int sDay = Util.toInt(arrDate[0]);
                             int sMonth = Util.toInt(arrDate[1]);
                             int sYear = Util.toInt(arrDate[2]) - 543;
                             DateTime sDate = new DateTime(sYear, sMonth, sDay);
                             TimeSpan subDate = new TimeSpan();
-                            subDate = sDate.Subtract(import);
+                            subDate = sDate.Subtract(countFrom);
                             countDate = subDate.Days;
                         }
                         catch (Exception ex)
@@ -319,7 +319,7 @@ namespace OPRefer
                             Console.WriteLine(ex.Message);
                         }
                         // Only the date part before the first space is passed to Util.isBeforeNow.
-                        if (Util.isBeforeNow(chkClosedAppoint[0]))
+                        if (Util.isBeforeNow(dateAndTime[0]))
                         {
                             isPastDate = true;
                         }
@@ -407,7 +407,7 @@ namespace OPRefer
                         catch (Exception ex) { isEDrugTypeError = true; Console.WriteLine(ex.Message); }
 
                     }
-                    String Title = "-";
+                    String HCode = "-";
                     // Missing values get placeholders, so the record can still be inserted and is
                     // then marked not approved by the date format checks below.
                     String HN = String.IsNullOrEmpty(row["HN"].ToString())?"-":row["HN"].ToString();
@@ -419,7 +419,7 @@ namespace OPRefer
                     int sex = 0;
                     String dob = "-";
                     if (pPAT.Count() > 0) {
-                        if (!String.IsNullOrEmpty(pPAT[0]["HCODE"].ToString())) { Title = pPAT[0]["HCODE"].ToString(); }
+                        if (!String.IsNullOrEmpty(pPAT[0]["HCODE"].ToString())) { HCode = pPAT[0]["HCODE"].ToString(); }
                         if (!String.IsNullOrEmpty(pPAT[0]["PERSON_ID"].ToString())) { cid = pPAT[0]["PERSON_ID"].ToString(); }
                         if (!String.IsNullOrEmpty(pPAT[0]["TITLE"].ToString())) { title = pPAT[0]["TITLE"].ToString(); }
                         if (!String.IsNullOrEmpty(pPAT[0]["FNAME"].ToString())) { fName = pPAT[0]["FNAME"].ToString(); }
@@ -446,7 +446,7 @@ namespace OPRefer
                     // A visit already stored with the same HCODE, HN and date and time is skipped
                     // entirely. Its child rows are not imported and it does not count toward
                     // progress.
-                    if (!opd.isExist(conn, Title, HN, oDate))
+                    if (!opd.isExist(conn, HCode, HN, oDate))
                     {
                         //-----------For ODX<<
                         bool isDrugSub = false;
@@ -465,7 +465,7 @@ namespace OPRefer
                         
                         {
                             opd.TXID = "";
-                            opd.HCODE = Title;
+                            opd.HCODE = HCode;
                             opd.HN = HN;
                             opd.Refer = Refer;
                             opd.ReferDate = RDate;
@@ -569,23 +569,23 @@ namespace OPRefer
                                     }
                                     else if (Util.toInt(importDX["DXTYPE"].ToString()) != Util.toInt("1"))
                                     {
-                                            ODX odxMain = new ODX();
-                                            odxMain.TXID = opd.TXID;
+                                            ODX odxSub = new ODX();
+                                            odxSub.TXID = opd.TXID;
                                             if (Util.toInt(importDX["DXTYPE"].ToString()) < Util.toInt("4"))
                                             {
-                                                odxMain.DXType = importDX["DXTYPE"].ToString();
+                                                odxSub.DXType = importDX["DXTYPE"].ToString();
                                             }
                                             else
                                             {
-                                                odxMain.DXType = "4";
+                                                odxSub.DXType = "4";
                                             }
 
-                                            odxMain.DIAG = importDX["DIAG"].ToString();
-                                            odxMain.DRDX = importDX["DRDX"].ToString();
-                                            odxMain.StatusID = 1;
-                                            odxMain.LastUpdate = Util.Timestamp();
-                                            odxMain.UserUpdate = Session.LoggedUser.UserID;
-                                            if (odxMain.insertODX(conn))
+                                            odxSub.DIAG = importDX["DIAG"].ToString();
+                                            odxSub.DRDX = importDX["DRDX"].ToString();
+                                            odxSub.StatusID = 1;
+                                            odxSub.LastUpdate = Util.Timestamp();
+                                            odxSub.UserUpdate = Session.LoggedUser.UserID;
+                                            if (odxSub.insertODX(conn))
                                             {
                                                 cntDX++;
                                             }
@@ -767,14 +767,14 @@ namespace OPRefer
         /// </summary>
         public int countStatus(int status)
         {
-            int num = 0;
+            int count = 0;
             OleDbConnection conn = null;
             OleDbDataReader reader = null;
-            OleDbCommand exec = null;
+            OleDbCommand cmd = null;
 
             try
             {
-                String q = " select COUNT(*) AS CNT from OPD where APPROVED= ? AND STATUS_ID <> "+ 2   ;
+                String sql = " select COUNT(*) AS CNT from OPD where APPROVED= ? AND STATUS_ID <> "+ 2   ;
                 conn = DBManager.getDBConnection();
                 // Open is called before the null check, so a null connection ends in the catch
                 // block and returns 0.
@@ -782,13 +782,13 @@ namespace OPRefer
 
                 if (conn != null)
                 {
-                    exec = new OleDbCommand(q,conn);
+                    cmd = new OleDbCommand(sql,conn);
                     OleDbParameter param1 = new OleDbParameter("APPROVED", status);
-                    exec.Parameters.Add(param1);
-                    reader = exec.ExecuteReader();
+                    cmd.Parameters.Add(param1);
+                    reader = cmd.ExecuteReader();
                     if (reader.Read())
                     {
-                        num = Util.toInt(reader["CNT"].ToString());
+                        count = Util.toInt(reader["CNT"].ToString());
                     }
                 
                 }
@@ -803,16 +803,16 @@ namespace OPRefer
                 {
                     reader.Dispose();
                 }
-                if (exec != null)
+                if (cmd != null)
                 {
-                    exec.Dispose();
+                    cmd.Dispose();
 
                 }
                 reader = null;
-                exec = null;
+                cmd = null;
                 if (conn != null) { DBManager.closeConnection(conn); }
             }
-            return num;
+            return count;
         }
 
     }
