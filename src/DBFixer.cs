@@ -30,9 +30,9 @@ namespace OPRefer
 
                 // The same change is applied to both the default database and the log database, so
                 // the two keep matching OPD shapes.
-                foreach (OleDbConnection i in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
+                foreach (OleDbConnection vConn in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
                 {
-                    DataTable vCol = DBManager.GetSchema(i, vQry);
+                    DataTable vCol = DBManager.GetSchema(vConn, vQry);
                     // A null schema is taken to mean the probe could not run, and the column is
                     // left alone rather than added blindly.
                     if (vCol != null)
@@ -50,7 +50,7 @@ namespace OPRefer
                         }
                         if (!isColumnExist)
                         {
-                            DBManager.ExecuteNonQuery(i, true, vAddCol);
+                            DBManager.ExecuteNonQuery(vConn, true, vAddCol);
                         }
                     }
                 }
@@ -82,33 +82,33 @@ namespace OPRefer
                 }
 
                 // Add OPD.REFER_NHSO (26 mar 2015)
-                string[] vTableName2 = { "REFER_NHSO", "OPD_MEMO", };
-                // Kept parallel to vTableName2: index i pairs a column name with its type, so both
+                string[] vColName2 = { "REFER_NHSO", "OPD_MEMO", };
+                // Kept parallel to vColName2: index i pairs a column name with its type, so both
                 // arrays must stay the same length.
-                string[] vTypeOfTable = { "TEXT(5)", "MEMO", };
+                string[] vColType = { "TEXT(5)", "MEMO", };
 
-                for (int i = 0; i < vTableName2.Count(); i++)
+                for (int i = 0; i < vColName2.Count(); i++)
                 {
                     vQry = "select * from OPD where 0 = 1";
-                    vAddCol = "ALTER TABLE OPD ADD COLUMN " + vTableName2[i] + " " + vTypeOfTable[i];
+                    vAddCol = "ALTER TABLE OPD ADD COLUMN " + vColName2[i] + " " + vColType[i];
 
-                    foreach (OleDbConnection x in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
+                    foreach (OleDbConnection vConn in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
                     {
-                        DataTable vCol2 = DBManager.GetSchema(x, vQry);
+                        DataTable vCol2 = DBManager.GetSchema(vConn, vQry);
                         if (vCol2 != null)
                         {
                             bool isColumnExist = false;
                             foreach (DataRow r in vCol2.Rows)
                             {
                                 string vColName = r["ColumnName"].ToString();
-                                if (vColName == vTableName2[i])
+                                if (vColName == vColName2[i])
                                 {
                                     isColumnExist = true;
                                 }
                             }
                             if (!isColumnExist)
                             {
-                                DBManager.ExecuteNonQuery(x, true, vAddCol);
+                                DBManager.ExecuteNonQuery(vConn, true, vAddCol);
                             }
                         }
                     }
@@ -124,9 +124,9 @@ namespace OPRefer
                     vQry = "select " + vColumnName[i] + " from " + vTableName + " where 0 = 1";
                     vAddCol = "ALTER TABLE " + vTableName + " ALTER COLUMN " + vColumnName[i] + " " + vType[i];
 
-                    foreach (OleDbConnection x in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
+                    foreach (OleDbConnection vConn in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
                     {
-                        vCol1 = DBManager.GetSchema(x, vQry);
+                        vCol1 = DBManager.GetSchema(vConn, vQry);
                         if (vCol1 != null)
                         {
                             maxLength = Convert.ToInt32(vCol1.Rows[0]["ColumnSize"]);
@@ -134,7 +134,7 @@ namespace OPRefer
                             // or larger is left as it is.
                             if (maxLength < 100)
                             {
-                                DBManager.ExecuteNonQuery(x, true, vAddCol);
+                                DBManager.ExecuteNonQuery(vConn, true, vAddCol);
                             }
                         }
                     }
@@ -145,17 +145,17 @@ namespace OPRefer
                 // One AMOUNT column is checked in each of the tables in vTableName3, giving 2
                 // checks per database.
                 string[] vColName3 = { "AMOUNT", };
-                string[] vTypeOfTable3 = { "DOUBLE", };
+                string[] vColType3 = { "DOUBLE", };
                 for (int i = 0; i < vTableName3.Count(); i++)
                 {
                     for (int j = 0; j < vColName3.Count(); j++)
                     {
                         vQry = "select " + vColName3[j] + " from " + vTableName3[i] + " where 0 = 1";
-                        vAddCol = "ALTER TABLE " + vTableName3[i] + " ALTER COLUMN " + vColName3[j] + " " + vTypeOfTable3[j];
+                        vAddCol = "ALTER TABLE " + vTableName3[i] + " ALTER COLUMN " + vColName3[j] + " " + vColType3[j];
 
-                        foreach (OleDbConnection x in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
+                        foreach (OleDbConnection vConn in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
                         {
-                            DataTable vCol3 = DBManager.GetSchema(x, vQry);
+                            DataTable vCol3 = DBManager.GetSchema(vConn, vQry);
                             if (vCol3 != null)
                             {
                                 string vDataType = Convert.ToString(vCol3.Rows[0]["DataType"]);
@@ -163,7 +163,7 @@ namespace OPRefer
                                 // than double, such as decimal or int, triggers the retype.
                                 if (vDataType.ToLower() != "system.double")
                                 {
-                                    DBManager.ExecuteNonQuery(x, true, vAddCol);
+                                    DBManager.ExecuteNonQuery(vConn, true, vAddCol);
                                 }
                             }
                         }
@@ -171,32 +171,32 @@ namespace OPRefer
                 }
 
                 // Add OPD.REQUIRE_DOC_APPEAL (3 เม.ย. 2015)
-                string[] vTableName4 = { "REQUIRE_DOC_APPEAL" };
-                // Added as a Number column; vTypeOfTable4[i] pairs with vTableName4[i].
-                string[] vTypeOfTable4 = { "Number" };
-                for (int i = 0; i < vTableName4.Count(); i++)
+                string[] vColName4 = { "REQUIRE_DOC_APPEAL" };
+                // Added as a Number column; vColType4[i] pairs with vColName4[i].
+                string[] vColType4 = { "Number" };
+                for (int i = 0; i < vColName4.Count(); i++)
                 {
                     vQry = "select * from OPD where 0 = 1";
-                    vAddCol = "ALTER TABLE OPD ADD COLUMN " + vTableName4[i] + " " + vTypeOfTable4[i];
+                    vAddCol = "ALTER TABLE OPD ADD COLUMN " + vColName4[i] + " " + vColType4[i];
 
 
-                    foreach (OleDbConnection x in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
+                    foreach (OleDbConnection vConn in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
                     {
-                        DataTable vCol4 = DBManager.GetSchema(x, vQry);
+                        DataTable vCol4 = DBManager.GetSchema(vConn, vQry);
                         if (vCol4 != null)
                         {
                             bool isColumnExist = false;
                             foreach (DataRow r in vCol4.Rows)
                             {
                                 string vColName = r["ColumnName"].ToString();
-                                if (vColName == vTableName4[i])
+                                if (vColName == vColName4[i])
                                 {
                                     isColumnExist = true;
                                 }
                             }
                             if (!isColumnExist)
                             {
-                                DBManager.ExecuteNonQuery(x, true, vAddCol);
+                                DBManager.ExecuteNonQuery(vConn, true, vAddCol);
                             }
                         }
                     }
@@ -207,17 +207,17 @@ namespace OPRefer
                 // TXID is widened in every table listed in vTableName5: 6 tables times 1 column
                 // times 2 databases gives 12 probes.
                 string[] vColName5 = {"TXID"};
-                string[] vTypeOfTable5 = { "TEXT(50)" };
+                string[] vColType5 = { "TEXT(50)" };
                 for (int i = 0; i < vTableName5.Count(); i++)
                 {
                     for (int j = 0; j < vColName5.Count(); j++)
                     {
                         vQry = "select " + vColName5[j] + " from " + vTableName5[i] + " where 0 = 1";
-                        vAddCol = "ALTER TABLE " + vTableName5[i] + " ALTER COLUMN " + vColName5[j] + " " + vTypeOfTable5[j];
+                        vAddCol = "ALTER TABLE " + vTableName5[i] + " ALTER COLUMN " + vColName5[j] + " " + vColType5[j];
 
-                        foreach (OleDbConnection x in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
+                        foreach (OleDbConnection vConn in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
                         {
-                            DataTable vCol5 = DBManager.GetSchema(x, vQry);
+                            DataTable vCol5 = DBManager.GetSchema(vConn, vQry);
                             if (vCol5 != null)
                             {
                                 int maxLength5 = Convert.ToInt32(vCol5.Rows[0]["ColumnSize"]);
@@ -225,7 +225,7 @@ namespace OPRefer
                                 // once per table.
                                 if (maxLength5 < 50)
                                 {
-                                    DBManager.ExecuteNonQuery(x, true, vAddCol);
+                                    DBManager.ExecuteNonQuery(vConn, true, vAddCol);
                                 }
                             }
                         }
@@ -235,17 +235,17 @@ namespace OPRefer
                 // Modify OPD.CLINIC_REASON, OPD.NHSO_REASON to memo  (15 เม.ย. 2015)
                 string[] vTableName6 = { "OPD" };
                 string[] vColName6 = { "CLINIC_REASON", "NHSO_REASON" };
-                string[] vTypeOfTable6 = { "MEMO", "MEMO" };
+                string[] vColType6 = { "MEMO", "MEMO" };
                 for (int i = 0; i < vTableName6.Count(); i++)
                 {
                     for (int j = 0; j < vColName6.Count(); j++)
                     {
                         vQry = "select " + vColName6[j] + " from " + vTableName6[i] + " where 0 = 1";
-                        vAddCol = "ALTER TABLE " + vTableName6[i] + " ALTER COLUMN " + vColName6[j] + " " + vTypeOfTable6[j];
+                        vAddCol = "ALTER TABLE " + vTableName6[i] + " ALTER COLUMN " + vColName6[j] + " " + vColType6[j];
 
-                        foreach (OleDbConnection x in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
+                        foreach (OleDbConnection vConn in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
                         {
-                            DataTable vCol6 = DBManager.GetSchema(x, vQry);
+                            DataTable vCol6 = DBManager.GetSchema(vConn, vQry);
                             if (vCol6 != null)
                             {
                                 int maxLength6 = Convert.ToInt32(vCol6.Rows[0]["ColumnSize"]);
@@ -254,7 +254,7 @@ namespace OPRefer
                                 // column is recognised.
                                 if (maxLength6 <= 100)
                                 {
-                                    DBManager.ExecuteNonQuery(x, true, vAddCol);
+                                    DBManager.ExecuteNonQuery(vConn, true, vAddCol);
                                 }
                             }
                         }
@@ -262,34 +262,34 @@ namespace OPRefer
                 }
 
                 // Add OPD.EDIT_REFERENCE as number (15 เม.ย. 2015)
-                string[] vTableName7 = { "EDIT_REFERENCE" };
-                string[] vTypeOfTable7 = { "Number" };
-                for (int i = 0; i < vTableName7.Count(); i++)
+                string[] vColName7 = { "EDIT_REFERENCE" };
+                string[] vColType7 = { "Number" };
+                for (int i = 0; i < vColName7.Count(); i++)
                 {
                     // The inner loop has a single type, so each column is added exactly once with
                     // that type.
-                    for (int j = 0; j < vTypeOfTable7.Count(); j++)
+                    for (int j = 0; j < vColType7.Count(); j++)
                     {
                         vQry = "select * from OPD where 0 = 1";
-                        vAddCol = "ALTER TABLE OPD ADD COLUMN " + vTableName7[i] + " " + vTypeOfTable7[j];
+                        vAddCol = "ALTER TABLE OPD ADD COLUMN " + vColName7[i] + " " + vColType7[j];
 
-                        foreach (OleDbConnection x in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
+                        foreach (OleDbConnection vConn in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
                         {
-                            DataTable vCol7 = DBManager.GetSchema(x, vQry);
+                            DataTable vCol7 = DBManager.GetSchema(vConn, vQry);
                             if (vCol7 != null)
                             {
                                 bool isColumnExist = false;
                                 foreach (DataRow r in vCol7.Rows)
                                 {
                                     string vColName = r["ColumnName"].ToString();
-                                    if (vColName == vTableName7[i])
+                                    if (vColName == vColName7[i])
                                     {
                                         isColumnExist = true;
                                     }
                                 }
                                 if (!isColumnExist)
                                 {
-                                    DBManager.ExecuteNonQuery(x, true, vAddCol);
+                                    DBManager.ExecuteNonQuery(vConn, true, vAddCol);
                                 }
                             }
                         }
@@ -297,33 +297,33 @@ namespace OPRefer
                 }
 
                 // Add OPD.REQUIRE_DOC_MEMO, OPD.CHA_TEMP, OPD.CHA9_TEMP as memo (8 มิ.ย 2015)
-                string[] vTableName8 = { "REQUIRE_DOC_MEMO", "CHA_TEMP", "CHA9_TEMP" };
-                // The single MEMO type applies to all three columns in vTableName8.
-                string[] vTypeOfTable8 = { "MEMO" };
-                for (int i = 0; i < vTableName8.Count(); i++)
+                string[] vColName8 = { "REQUIRE_DOC_MEMO", "CHA_TEMP", "CHA9_TEMP" };
+                // The single MEMO type applies to all three columns in vColName8.
+                string[] vColType8 = { "MEMO" };
+                for (int i = 0; i < vColName8.Count(); i++)
                 {
-                    for (int j = 0; j < vTypeOfTable8.Count(); j++)
+                    for (int j = 0; j < vColType8.Count(); j++)
                     {
                         vQry = "select * from OPD where 0 = 1";
-                        vAddCol = "ALTER TABLE OPD ADD COLUMN " + vTableName8[i] + " " + vTypeOfTable8[j];
+                        vAddCol = "ALTER TABLE OPD ADD COLUMN " + vColName8[i] + " " + vColType8[j];
 
-                        foreach (OleDbConnection x in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
+                        foreach (OleDbConnection vConn in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
                         {
-                            DataTable vCol8 = DBManager.GetSchema(x, vQry);
+                            DataTable vCol8 = DBManager.GetSchema(vConn, vQry);
                             if (vCol8 != null)
                             {
                                 bool isColumnExist = false;
                                 foreach (DataRow r in vCol8.Rows)
                                 {
                                     string vColName = r["ColumnName"].ToString();
-                                    if (vColName == vTableName8[i])
+                                    if (vColName == vColName8[i])
                                     {
                                         isColumnExist = true;
                                     }
                                 }
                                 if (!isColumnExist)
                                 {
-                                    DBManager.ExecuteNonQuery(x, true, vAddCol);
+                                    DBManager.ExecuteNonQuery(vConn, true, vAddCol);
                                 }
                             }
                         }
@@ -336,14 +336,14 @@ namespace OPRefer
                 // and a missing table makes the probe fail.
                 vAddCol = " CREATE TABLE DRUG ( TXID TEXT(50) NOT NULL, STD_CODE_ID NUMBER, DRUG_CODE TEXT(50), DRUG_NAME TEXT(250), TYPE NUMBER, QTY Number, PRICE DECIMAL(10,2), STATUS_ID Number, LAST_UPDATE TEXT(14),USER_UPDATE Number ) ";
 
-                foreach (OleDbConnection i in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
+                foreach (OleDbConnection vConn in new OleDbConnection[] { DBManager.getDBConnection(), DBManager.getDBConnection(Session.LogDB) })
                 {
-                    DataTable vTableCode = DBManager.GetSchema(i, vQry);
+                    DataTable vTableCode = DBManager.GetSchema(vConn, vQry);
                     // Here null is the trigger for CREATE, the reverse of the column steps, where
                     // null means skip.
                     if (vTableCode == null)
                     {
-                        DBManager.ExecuteNonQuery(i, true, vAddCol);
+                        DBManager.ExecuteNonQuery(vConn, true, vAddCol);
                     }
                 }
 
@@ -351,20 +351,20 @@ namespace OPRefer
                 // DRUG_CODE and STD_DRUG_PRICE are created only in the default database, not in
                 // the log database.
                 vAddCol = " CREATE TABLE DRUG_CODE (DRUG_ID AUTOINCREMENT PRIMARY KEY, DRUG_CODE TEXT(50), DRUG_NAME TEXT(250), PRICE DECIMAL(10,2), STATUS_ID Number, LAST_UPDATE TEXT(14),USER_UPDATE Number ) ";
-                OleDbConnection c = DBManager.getDBConnection();
-                DataTable vTableCode1 = DBManager.GetSchema(c, vQry);
+                OleDbConnection vConnDrugCode = DBManager.getDBConnection();
+                DataTable vTableCode1 = DBManager.GetSchema(vConnDrugCode, vQry);
                 if (vTableCode1 == null)
                 {
-                    DBManager.ExecuteNonQuery(c, true, vAddCol);
+                    DBManager.ExecuteNonQuery(vConnDrugCode, true, vAddCol);
                 }
 
                 vQry = "select * from STD_DRUG_PRICE where 0 = 1";
                 vAddCol = " CREATE TABLE STD_DRUG_PRICE ( STD_CODE_ID NUMBER, PRICE DECIMAL(10,2), STATUS_ID Number, LAST_UPDATE TEXT(14),USER_UPDATE Number ) ";
-                OleDbConnection cp = DBManager.getDBConnection();
-                DataTable vTableCode2 = DBManager.GetSchema(cp, vQry);
+                OleDbConnection vConnStdDrugPrice = DBManager.getDBConnection();
+                DataTable vTableCode2 = DBManager.GetSchema(vConnStdDrugPrice, vQry);
                 if (vTableCode2 == null)
                 {
-                    DBManager.ExecuteNonQuery(cp, true, vAddCol);
+                    DBManager.ExecuteNonQuery(vConnStdDrugPrice, true, vAddCol);
                 }
 
 
