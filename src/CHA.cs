@@ -86,7 +86,6 @@ namespace OPRefer
         /// </summary>
         public int insertCHA()
         {
-	        int result = 0;
             string sql = " INSERT INTO CHA " +
                     " ( TXID,   CHRGITEM,  TYPE,  AMOUNT,  STATUS_ID,  LAST_UPDATE,  USER_UPDATE  )" +
                     "VALUES( ? , ? , ? , ? , ? , ? , ? ) ";
@@ -101,8 +100,7 @@ namespace OPRefer
             // The array order is TXID, CHRGITEM, TYPE, AMOUNT, STATUS_ID, LAST_UPDATE, USER_UPDATE
             // to match the column list, because ? markers bind by position; the prm numbering does
             // not follow that order.
-            result = DBManager.ExecuteNonQuery(sql, new OleDbParameter[7] { prm1, prm5,prm2,prm3,prm4,prm6,prm7 });
-	        return result;
+            return DBManager.ExecuteNonQuery(sql, new OleDbParameter[7] { prm1, prm5,prm2,prm3,prm4,prm6,prm7 });
         }
 
         /// <summary>
@@ -144,7 +142,6 @@ namespace OPRefer
         /// </summary>
         public int insertCHAHistory(OleDbConnection pConn, DataRow dr)
         {
-            int result = 0;
             string sql = " INSERT INTO CHA " +
                     " ( TXID,   CHRGITEM,  TYPE,  AMOUNT,  STATUS_ID,  LAST_UPDATE,  USER_UPDATE  )" +
                     "VALUES( ? , ? , ? , ? , ? , ? , ? ) ";
@@ -158,8 +155,7 @@ namespace OPRefer
             OleDbParameter prm5 = new OleDbParameter("CHRGITEM", dr["CHRGITEM"].ToString() );
             OleDbParameter prm6 = new OleDbParameter("LAST_UPDATE", dr["LAST_UPDATE"].ToString() );
             OleDbParameter prm7 = new OleDbParameter("USER_UPDATE", dr["USER_UPDATE"].ToString());
-            result = DBManager.ExecuteNonQuery(pConn, false,sql, new OleDbParameter[7] { prm1, prm5, prm2, prm3, prm4, prm6, prm7 });
-            return result;
+            return DBManager.ExecuteNonQuery(pConn, false,sql, new OleDbParameter[7] { prm1, prm5, prm2, prm3, prm4, prm6, prm7 });
         }
 
         /// <summary>
@@ -181,13 +177,11 @@ namespace OPRefer
         /// </summary>
         public int delete(String pTXID)
         {
-            int result = 0;
             String sql = " DELETE FROM CHA WHERE  TXID = ? ";
             // The parameter name does not matter because OLE DB binds the single ? by position.
             OleDbParameter prm1 = new OleDbParameter("USER_NAME", pTXID );
-            result = DBManager.ExecuteNonQuery( sql,
+            return DBManager.ExecuteNonQuery( sql,
                                                                              new OleDbParameter[1]{prm1});
-            return result;
         }
         #endregion Function
 

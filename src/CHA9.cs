@@ -76,8 +76,6 @@ namespace OPRefer
         /// </summary>
         public int insert()
         {
-            int row = 0;
-
             // OLE DB binds ? placeholders by position, not by parameter name. The parameter array
             // must follow this column order exactly, or values land in the wrong columns.
             string strInsert =
@@ -107,10 +105,8 @@ namespace OPRefer
             OleDbParameter param7 = new OleDbParameter("LAST_UPDATE", fLastUpdate);
             OleDbParameter param8 = new OleDbParameter("USER_UPDATE", fUserUpdate.ToString());
            
-            row = DBManager.ExecuteNonQuery(strInsert, new OleDbParameter[] { param1, param2, param3 
+            return DBManager.ExecuteNonQuery(strInsert, new OleDbParameter[] { param1, param2, param3 
                                                    , param4 ,param5 ,param6 ,param7, param8});
-
-            return row;
         }
 
         /// <summary>
@@ -166,8 +162,6 @@ namespace OPRefer
         /// </summary>
         public int insertHistory(OleDbConnection pConn, DataRow dr)
         {
-            int row = 0;
-
             string strInsert =
                    " INSERT INTO CHA9 " +
                    " ( TXID, " +
@@ -192,10 +186,8 @@ namespace OPRefer
             OleDbParameter param7 = new OleDbParameter("LAST_UPDATE", dr["LAST_UPDATE"].ToString());
             OleDbParameter param8 = new OleDbParameter("USER_UPDATE", dr["USER_UPDATE"].ToString());
 
-            row = DBManager.ExecuteNonQuery(pConn, false, strInsert, new OleDbParameter[] { param1, param2, param3 
+            return DBManager.ExecuteNonQuery(pConn, false, strInsert, new OleDbParameter[] { param1, param2, param3 
                                                    , param4 ,param5 ,param6 ,param7, param8});
-
-            return row;
         }
 
         /// <summary>
@@ -204,16 +196,13 @@ namespace OPRefer
         /// </summary>
         public DataTable getCHA9(string pTXID, int chargType)
         {
-            DataTable dt = null;
             string strSql = " SELECT * FROM CHA9 WHERE TXID = ? AND STATUS_ID = ?  AND TYPE = ? ";
             OleDbParameter param1 = new OleDbParameter("TXID", pTXID);
             OleDbParameter param2 = new OleDbParameter("STATUS_ID", Const.STATUS_ENABLE);
             OleDbParameter param3 = new OleDbParameter("TYPE", chargType);
 
-            dt = DBManager.ExecuteQuery(strSql, new OleDbParameter[] { param1
+            return DBManager.ExecuteQuery(strSql, new OleDbParameter[] { param1
                                                    , param2, param3 });
-
-            return dt;
         }
 
         /// <summary>
@@ -222,14 +211,10 @@ namespace OPRefer
         /// </summary>
         public int Delete(string pTXID)
         {
-            int row = 0;
-
             string strDelete = " DELETE FROM CHA9 WHERE  TXID = ? ";
             OleDbParameter param1 = new OleDbParameter("TXID", pTXID);
 
-            row = DBManager.ExecuteNonQuery(strDelete, new OleDbParameter[] { param1});
-
-            return row;
+            return DBManager.ExecuteNonQuery(strDelete, new OleDbParameter[] { param1});
         }
     }
 }

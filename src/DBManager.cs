@@ -19,8 +19,7 @@ namespace OPRefer
             {
                 String connString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Session.OPReferDB + ";Jet OLEDB:Database Password=MAIN_DB_PASSWORD;";
                 
-                OleDbConnection conn = new OleDbConnection(connString);
-                return conn;
+                return new OleDbConnection(connString);
             }
             catch (Exception e)
             {
@@ -46,8 +45,7 @@ namespace OPRefer
 
                 String connString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile + ";Jet OLEDB:Database Password=" + dbpass + ";";
 
-                OleDbConnection conn = new OleDbConnection(connString);
-                return conn;
+                return new OleDbConnection(connString);
             }
             catch (Exception e)
             {
@@ -66,8 +64,7 @@ namespace OPRefer
             {
                 String connString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source = " + FolderPath + ";Extended Properties =dBASE IV;";
 
-                OleDbConnection conn = new OleDbConnection(connString);
-                return conn;
+                return new OleDbConnection(connString);
             }
             catch (Exception e)
             {
@@ -97,8 +94,7 @@ namespace OPRefer
                             + ";Extended Properties=Excel 8.0;";
                 }
 
-                OleDbConnection conn = new OleDbConnection(connString);
-                return conn;
+                return new OleDbConnection(connString);
             }
             catch (Exception e)
             {
@@ -152,9 +148,7 @@ namespace OPRefer
                     cmd.Parameters.Add(oleDbParameter);
                 }
 
-                int rv = cmd.ExecuteNonQuery();
-                
-                return rv;
+                return cmd.ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -221,9 +215,7 @@ namespace OPRefer
                         cmd.Parameters.Add(oleDbParameter);
                 }
                 reader = cmd.ExecuteReader();
-                DataTable dt = DBManager.toDataTable(reader);
-
-                return dt;
+                return DBManager.toDataTable(reader);
             }
             catch (Exception e)
             {

@@ -250,15 +250,13 @@ namespace OPRefer
         /// </summary>
         public DataTable getDrug(string pTXID)
         {
-            DataTable dt = null;
             string pSql = " SELECT *,'' AS NAME, '' AS STD_CODE,'' AS TYPE_NAME, '' AS TOTAL " +
                           " FROM DRUG WHERE TXID = ? AND STATUS_ID = ?";
 
             var TXID = new OleDbParameter("TXID", pTXID);
             var STATUS_ID = new OleDbParameter("STATUS_ID", 1);
 
-            dt = DBManager.ExecuteQuery(pSql, TXID, STATUS_ID);
-            return dt;
+            return DBManager.ExecuteQuery(pSql, TXID, STATUS_ID);
         }
 
         /// <summary>
@@ -267,13 +265,11 @@ namespace OPRefer
         /// </summary>
         public int Delete(string pTXID)
         {
-            int result = 0;
             string pSql = " DELETE FROM DRUG WHERE  TXID = ? ";
 
             var TXID = new OleDbParameter("TXID", pTXID);
 
-            result = DBManager.ExecuteNonQuery(pSql, TXID);
-            return result;
+            return DBManager.ExecuteNonQuery(pSql, TXID);
         }
 
 #endregion

@@ -110,9 +110,7 @@ namespace OPRefer
             OleDbParameter Param0 = new OleDbParameter("DRUG_CODE", "%" + pKeyWord + "%");
             OleDbParameter Param1 = new OleDbParameter("DRUG_NAME", "%" + pKeyWord + "%");
 
-            DataTable dt = DBManager.ExecuteQuery(SQL, Param0, Param1);
-
-            return dt;
+            return DBManager.ExecuteQuery(SQL, Param0, Param1);
         }
 
         /// <summary>
@@ -132,8 +130,7 @@ namespace OPRefer
             Params[3] = new OleDbParameter("LAST_UPDATE", Util.Timestamp());
             Params[4] = new OleDbParameter("USER_UPDATE", pUserID);
 
-            int recordEffected = DBManager.ExecuteNonQuery( SQL , Params);
-            return recordEffected;
+            return DBManager.ExecuteNonQuery( SQL , Params);
         }
 
         public int update(int pDrugID, int pUserID)
@@ -152,8 +149,7 @@ namespace OPRefer
             Params[4] = new OleDbParameter("USER_UPDATE", pUserID);
             Params[5] = new OleDbParameter("DRUG_ID", pDrugID);
 
-            int recordEffected = DBManager.ExecuteNonQuery(SQL, Params);
-            return recordEffected;
+            return DBManager.ExecuteNonQuery(SQL, Params);
         }
 
         /// <summary>
@@ -170,8 +166,7 @@ namespace OPRefer
             Params[1] = new OleDbParameter("USER_UPDATE", pUserID);
             Params[2] = new OleDbParameter("DRUG_ID", pDrugID);
 
-            int recordEffected = DBManager.ExecuteNonQuery(SQL, Params);
-            return recordEffected;
+            return DBManager.ExecuteNonQuery(SQL, Params);
         }
 
         /// <summary>
@@ -308,8 +303,7 @@ namespace OPRefer
                                 }
                                 // Progress counts imported rows only, so skipped rows hold the bar
                                 // back. Example: 40 imported out of 200 rows gives 20.
-                                int percent = (sum_record * 100) / dt.Rows.Count ;
-                                process.Value = percent;
+                                process.Value = (sum_record * 100) / dt.Rows.Count ;
                                 // Pumps the message queue so the bar repaints and a cancel click
                                 // can reach fIsWorking during the loop.
                                 System.Windows.Forms.Application.DoEvents();

@@ -48,15 +48,13 @@ namespace OPRefer
         /// </summary>
         public DataTable search(string keyword)
         {
-            DataTable dtResult = null;
             string sql = " SELECT HCODE,HNAME,PROVINCE_ID FROM HOSPITAL WHERE HCODE LIKE ? OR HNAME LIKE ? ";
             OleDbParameter paramHCode = new OleDbParameter("HCODE", "%"+ keyword + "%");
             OleDbParameter paramHName = new OleDbParameter("HNAME", "%"+ keyword + "%");
 
             // Hospitals are read from the master database given by Session.MasterDB rather than
             // the default connection, so this data lives apart from the claim data.
-            dtResult = DBManager.ExecuteQuery(DBManager.getDBConnection(Session.MasterDB),true,sql,paramHCode,paramHName);
-            return dtResult; 
+            return DBManager.ExecuteQuery(DBManager.getDBConnection(Session.MasterDB),true,sql,paramHCode,paramHName);
         }
 
         #endregion

@@ -33,15 +33,12 @@ namespace OPRefer
         /// </summary>
         public DataTable search(string keyword)
         {
-            DataTable dt = null;
             string SQL = " SELECT ICD_CODE, ICD_NAME, ACCPDX, CODE_CAT FROM ICD10 WHERE ICD_CODE LIKE ? OR ICD_NAME LIKE ? ";
 
             OleDbParameter Param0 = new OleDbParameter("ICD_CODE", "%" + keyword + "%");
             OleDbParameter Param1 = new OleDbParameter("ICD_NAME", "%" + keyword + "%");
 
-            dt = DBManager.ExecuteQuery(DBManager.getDBConnection(Session.MasterDB), true, SQL,Param0 , Param1);
-
-            return dt;
+            return DBManager.ExecuteQuery(DBManager.getDBConnection(Session.MasterDB), true, SQL,Param0 , Param1);
         }
 
     }

@@ -46,14 +46,12 @@ namespace OPRefer
         /// </summary>
         public System.Data.DataTable search(string keyword)
         {
-           DataTable   dt   = null;
 	       string sql  = " SELECT OPER_CODE,OPER_NAME FROM ICD9 WHERE OPER_CODE LIKE ? OR OPER_NAME LIKE ? ";
 	       // OLE DB binds the ? markers by position, not by name, so the order of prm1 and prm2
 	       // must follow the SQL.
 	       OleDbParameter prm1 = new OleDbParameter("OPER_CODE", "%" + keyword + "%");
 	       OleDbParameter prm2 = new OleDbParameter("OPER_NAME", "%" + keyword + "%");
-	       dt = DBManager.ExecuteQuery(DBManager.getDBConnection(Session.MasterDB), true, sql, new OleDbParameter[2] { prm1, prm2 });
-	       return dt;
+	       return DBManager.ExecuteQuery(DBManager.getDBConnection(Session.MasterDB), true, sql, new OleDbParameter[2] { prm1, prm2 });
         }
 
 

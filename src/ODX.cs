@@ -167,8 +167,6 @@ namespace OPRefer
         /// </summary>
         public int insertODX()
         {
-            int result = 0;
-
             String strInsert = " INSERT INTO ODX "  
             + " ( TXID,"  
             + "  DXTYPE,"  
@@ -196,9 +194,7 @@ namespace OPRefer
             OleDbParameter pLAST_UPDATE = new OleDbParameter("LAST_UPDATE", this.fLastUpdate);
             OleDbParameter pUSER_UPDATE = new OleDbParameter("USER_UPDATE", this.fUserUpdate);
 
-            result = DBManager.ExecuteNonQuery(strInsert, pTXID, pDXTYPE, pDIAG, pDRDX, pSTATUS_ID, pLAST_UPDATE, pUSER_UPDATE);
-
-            return result;
+            return DBManager.ExecuteNonQuery(strInsert, pTXID, pDXTYPE, pDIAG, pDRDX, pSTATUS_ID, pLAST_UPDATE, pUSER_UPDATE);
 
         }
 
@@ -258,8 +254,6 @@ namespace OPRefer
         /// </summary>
         public int insertODXHistory(OleDbConnection pConn , DataRow dr)
         {
-            int result = 0;
-
             String strInsert = " INSERT INTO ODX "
             + " ( TXID,"
             + "  DXTYPE,"
@@ -287,9 +281,7 @@ namespace OPRefer
             OleDbParameter pLAST_UPDATE = new OleDbParameter("LAST_UPDATE", dr["LAST_UPDATE"].ToString());
             OleDbParameter pUSER_UPDATE = new OleDbParameter("USER_UPDATE", dr["USER_UPDATE"].ToString());
 
-            result = DBManager.ExecuteNonQuery(pConn, false, strInsert, pTXID, pDXTYPE, pDIAG, pDRDX, pSTATUS_ID, pLAST_UPDATE, pUSER_UPDATE);
-
-            return result;
+            return DBManager.ExecuteNonQuery(pConn, false, strInsert, pTXID, pDXTYPE, pDIAG, pDRDX, pSTATUS_ID, pLAST_UPDATE, pUSER_UPDATE);
 
         }
 
@@ -299,16 +291,12 @@ namespace OPRefer
                 /// </summary>
                 public int delete(String pTXID)
         {
-            int result = 0;
-
             String strDelete = " DELETE FROM ODX " +
                 " WHERE  TXID = ? ";
 
             OleDbParameter cnTXID = new OleDbParameter("TXID", pTXID);
 
-            result = DBManager.ExecuteNonQuery(strDelete, cnTXID);
-
-            return result;
+            return DBManager.ExecuteNonQuery(strDelete, cnTXID);
         }
     }
 }

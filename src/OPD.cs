@@ -270,15 +270,11 @@ namespace OPRefer
         /// </summary>
         public DataTable getOPD(string pTXID)
         {
-            DataTable _dt = null;
-
             string sql = " SELECT * FROM OPD WHERE TXID = ? AND STATUS_ID =  ? ";
             OleDbParameter param1 = new OleDbParameter("TXID", pTXID);
             OleDbParameter param2 = new OleDbParameter("STATUS_ID", 1);
 
-            _dt = DBManager.ExecuteQuery(sql, param1, param2);
-
-            return _dt;
+            return DBManager.ExecuteQuery(sql, param1, param2);
         }
 
         /// <summary>
@@ -462,9 +458,7 @@ namespace OPRefer
                 paramArray[i++] = param;
             }
 
-            DataTable _dt = DBManager.ExecuteQuery(sqldtl, paramArray);
-
-            return _dt;
+            return DBManager.ExecuteQuery(sqldtl, paramArray);
         }
 
         /// <summary>
@@ -780,15 +774,11 @@ namespace OPRefer
         /// </summary>
         private int delete(OleDbConnection conn, string pTXID)
         {
-            int result = 0;
-
             string sql = " UPDATE OPD SET STATUS_ID = ? WHERE  TXID = ? ";
             OleDbParameter param1 = new OleDbParameter("STATUS_ID", 2);
             OleDbParameter param2 = new OleDbParameter("TXID", pTXID);
 
-            result = DBManager.ExecuteNonQuery(conn, false, sql, param1, param2);
-
-            return result;
+            return DBManager.ExecuteNonQuery(conn, false, sql, param1, param2);
         }
 
         /// <summary>
@@ -840,8 +830,6 @@ namespace OPRefer
         /// </summary>
         public int update(string pTXID)
         {
-            int result = 0;
-
             // The ? markers bind by position. param1..param26 must stay in the same order as these
             // SET columns, followed by TXID.
             string sql = " UPDATE OPD SET "
@@ -904,11 +892,9 @@ namespace OPRefer
             OleDbParameter param25 = new OleDbParameter("USER_UPDATE", fUserUpdate);
             OleDbParameter param26 = new OleDbParameter("TXID", pTXID);
 
-            result = DBManager.ExecuteNonQuery(sql, param1, param2, param3, param4, param5, param6, param7,
+            return DBManager.ExecuteNonQuery(sql, param1, param2, param3, param4, param5, param6, param7,
                         param8, param9, param10, param11, param12, param13, param14, param15, param16, param17,
                         param18, param19, param20, param21, param22, param23, param24, param25, param26);
-
-            return result;
         }
 
         /// <summary>

@@ -729,8 +729,7 @@ namespace OPRefer
                             cnt++;
                             // The progress value is a whole percent. For example, 3 of 8 rows
                             // gives 37.
-                            int prog = (cnt * 100) / AllRow;
-                            process.Value = prog;
+                            process.Value = (cnt * 100) / AllRow;
                             // DoEvents lets the form repaint and handle a cancel click during the
                             // long loop.
                             Application.DoEvents();

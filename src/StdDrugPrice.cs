@@ -105,8 +105,7 @@ namespace OPRefer
             OleDbParameter para_Price = new OleDbParameter("PRICE", fPrice);
             OleDbParameter para_LAST_UPDATE = new OleDbParameter("LAST_UPDATE", Util.Timestamp());
             OleDbParameter para_USER_UPDATE = new OleDbParameter("USER_UPDATE", pUserID);
-            int ret = DBManager.ExecuteNonQuery(strSQL, para_StdCodeID, para_Price, para_LAST_UPDATE, para_USER_UPDATE);
-            return ret;
+            return DBManager.ExecuteNonQuery(strSQL, para_StdCodeID, para_Price, para_LAST_UPDATE, para_USER_UPDATE);
         }
 
         public int update(int pStdCodeID,int pUserID)
@@ -126,8 +125,7 @@ namespace OPRefer
             // Every row with this code is changed whatever its status, so a cancelled price is
             // repriced too; the return value is the number of rows changed, 0 when the code is not
             // present.
-            int ret = DBManager.ExecuteNonQuery(strSQL, para_Price, para_LAST_UPDATE, para_USER_UPDATE, para_StdCodeID);
-            return ret;
+            return DBManager.ExecuteNonQuery(strSQL, para_Price, para_LAST_UPDATE, para_USER_UPDATE, para_StdCodeID);
         }
 
         /// <summary>
@@ -145,8 +143,7 @@ namespace OPRefer
             OleDbParameter para_LAST_UPDATE = new OleDbParameter("LAST_UPDATE", Util.Timestamp());
             OleDbParameter para_USER_UPDATE = new OleDbParameter("USER_UPDATE", pUserID);
             OleDbParameter para_StdCodeID = new OleDbParameter("STD_CODE_ID", pStdCodeID);
-            int ret = DBManager.ExecuteNonQuery(strSQL, para_LAST_UPDATE, para_USER_UPDATE, para_StdCodeID);
-            return ret;            
+            return DBManager.ExecuteNonQuery(strSQL, para_LAST_UPDATE, para_USER_UPDATE, para_StdCodeID);
         }
 
         public bool isStdCodeID(string pStdCodeID)

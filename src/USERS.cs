@@ -185,9 +185,7 @@ namespace OPRefer
             OleDbParameter paramFName = new OleDbParameter("FNAME","%"+ pSearch[0]+ "%");
             OleDbParameter paramLName = new OleDbParameter("LNAME","%"+ pSearch[1]+ "%");
             OleDbParameter paramUSerName = new OleDbParameter("USER_NAME","%"+ pSearch[2]+ "%");
-            DataTable dtList = DBManager.ExecuteQuery(sql, paramFName, paramLName, paramUSerName);
-
-            return dtList;
+            return DBManager.ExecuteQuery(sql, paramFName, paramLName, paramUSerName);
         }
 
         /// <summary>
@@ -286,9 +284,7 @@ namespace OPRefer
             OleDbParameter paramUserUpdate = new OleDbParameter("USER_UPDATE", pUserUpdate);
             OleDbParameter paramUserID = new OleDbParameter("USER_ID", pUserID);
 
-            int result = DBManager.ExecuteNonQuery(sql, paramLUpdate, paramUserUpdate, paramUserID);
-
-            return result;
+            return DBManager.ExecuteNonQuery(sql, paramLUpdate, paramUserUpdate, paramUserID);
         }
         #endregion
     }
