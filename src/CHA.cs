@@ -165,7 +165,7 @@ namespace OPRefer
         {
             String sql = " SELECT * FROM CHA WHERE TXID = ? AND STATUS_ID = ? ";
             OleDbParameter prm1 = new OleDbParameter("TXID", pTXID);
-            OleDbParameter prm2 = new OleDbParameter("STATUS_ID", 1.ToString());
+            OleDbParameter prm2 = new OleDbParameter("STATUS_ID", Const.STATUS_ENABLE.ToString());
             return DBManager.ExecuteQuery(sql, new OleDbParameter[2]{prm1,prm2} );
         }
 

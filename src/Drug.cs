@@ -254,7 +254,7 @@ namespace OPRefer
                           " FROM DRUG WHERE TXID = ? AND STATUS_ID = ?";
 
             var TXID = new OleDbParameter("TXID", pTXID);
-            var STATUS_ID = new OleDbParameter("STATUS_ID", 1);
+            var STATUS_ID = new OleDbParameter("STATUS_ID", Const.STATUS_ENABLE);
 
             return DBManager.ExecuteQuery(pSql, TXID, STATUS_ID);
         }

@@ -142,8 +142,8 @@ namespace OPRefer
             // OleDb binds ? placeholders by position, not by name, so the parameters must be
             // passed in the same order as the placeholders.
             OleDbParameter pTXID = new OleDbParameter("TXID", txid);
-            OleDbParameter pDXTYPE = new OleDbParameter("DXTYPE", "1");
-            OleDbParameter pStatus = new OleDbParameter("STATUS_ID", 1);
+            OleDbParameter pDXTYPE = new OleDbParameter("DXTYPE", Const.DXTYPE_MAIN);
+            OleDbParameter pStatus = new OleDbParameter("STATUS_ID", Const.STATUS_ENABLE);
 
             return DBManager.ExecuteQuery(strSQL, pTXID, pDXTYPE, pStatus);
         }
@@ -155,8 +155,8 @@ namespace OPRefer
             String strSQL = " SELECT *, '' as ICD_NAME, '' as DXTYPE_NAME  FROM ODX WHERE TXID = ? AND DXTYPE <> ?  AND STATUS_ID = ? ";
 
             OleDbParameter pTXID = new OleDbParameter("TXID", txid);
-            OleDbParameter pDXTYPE = new OleDbParameter("DXTYPE", "1");
-            OleDbParameter pStatus = new OleDbParameter("STATUS_ID", 1);
+            OleDbParameter pDXTYPE = new OleDbParameter("DXTYPE", Const.DXTYPE_MAIN);
+            OleDbParameter pStatus = new OleDbParameter("STATUS_ID", Const.STATUS_ENABLE);
 
             return DBManager.ExecuteQuery(strSQL, pTXID, pDXTYPE, pStatus);
         }

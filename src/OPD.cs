@@ -272,7 +272,7 @@ namespace OPRefer
         {
             string sql = " SELECT * FROM OPD WHERE TXID = ? AND STATUS_ID =  ? ";
             OleDbParameter param1 = new OleDbParameter("TXID", pTXID);
-            OleDbParameter param2 = new OleDbParameter("STATUS_ID", 1);
+            OleDbParameter param2 = new OleDbParameter("STATUS_ID", Const.STATUS_ENABLE);
 
             return DBManager.ExecuteQuery(sql, param1, param2);
         }
@@ -292,9 +292,9 @@ namespace OPRefer
         public DataTable searchAppeal(bool requireDocAppeal)
         {
             if (requireDocAppeal)
-                return search(null, null, 7, null, null, null, null, null, null, false, null, true);
+                return search(null, null, Const.APPROVED_APPEAL, null, null, null, null, null, null, false, null, true);
             else
-                return search(null, null, 6, null, null, null, null, null, null, true, null, false);
+                return search(null, null, Const.APPROVED_REFER_NOT_ACCEPT, null, null, null, null, null, null, true, null, false);
         }
 
         /// <summary>
@@ -775,7 +775,7 @@ namespace OPRefer
         private int delete(OleDbConnection conn, string pTXID)
         {
             string sql = " UPDATE OPD SET STATUS_ID = ? WHERE  TXID = ? ";
-            OleDbParameter param1 = new OleDbParameter("STATUS_ID", 2);
+            OleDbParameter param1 = new OleDbParameter("STATUS_ID", Const.STATUS_DISABLE);
             OleDbParameter param2 = new OleDbParameter("TXID", pTXID);
 
             return DBManager.ExecuteNonQuery(conn, false, sql, param1, param2);

@@ -454,8 +454,8 @@ namespace OPRefer
                         // the visit is not approved.
                         foreach (DataRow importCHA in pCHAIU)
                         {
-                           if(importCHA["CHRGITEM"].ToString().ToUpper().Equals("91") || 
-                               importCHA["CHRGITEM"].ToString().ToUpper().Equals("92")){
+                           if(importCHA["CHRGITEM"].ToString().ToUpper().Equals(Const.CHRGITEM8) || 
+                               importCHA["CHRGITEM"].ToString().ToUpper().Equals(Const.CHRGITEM8_2)){
                                 isDrugSub = true;
                                 break;
                            }
@@ -487,39 +487,39 @@ namespace OPRefer
                             opd.Detail = "";
                             opd.ReferDoc = ReferDoc;
                             opd.CreateDate = Util.Timestamp();
-                            opd.ImportType = 1;
+                            opd.ImportType = Const.IMPORT_TYPE_ECLAIM;
                             // A visit with an AER row of type A or E is Case 1. Case 1 visits are
                             // exempt from the rule for a missing refer document.
                             if (pAER.Length == 0)
                             {
-                                opd.Case = 0;
+                                opd.Case = Const.CASE_REFER;
                             }
                             else
                             {
-                                opd.Case = 1;
+                                opd.Case = Const.CASE_AE;
 
                             }
  
-                            opd.StatusID = 1;
+                            opd.StatusID = Const.STATUS_ENABLE;
                             opd.LastUpdate = Util.Timestamp();
                             opd.UserUpdate = Session.LoggedUser.UserID;
                             // Only the first matching condition sets the code, so this order is
                             // the priority. A time format error leaves the code empty but still
                             // blocks approval below.
-                            if (isDoubleRefer) { opd.ERRCode = "00007"; }
-                            else if (!isBKK) { opd.ERRCode = "00004"; }
-                            else if (costIU > 3000) { opd.ERRCode = "00010"; }
-                            else if (String.IsNullOrEmpty(ReferDoc) && (countDate) > 0 && opd.Case == 0) { opd.ERRCode = "00010"; }
-                            else if (isPastDate) { opd.ERRCode = "00012"; }
+                            if (isDoubleRefer) { opd.ERRCode = Const.ERROR_ICD10; }
+                            else if (!isBKK) { opd.ERRCode = Const.ERROR_HOSPITAL; }
+                            else if (costIU > Const.MAX_VALUE_CHA) { opd.ERRCode = Const.ERROR_CHA; }
+                            else if (String.IsNullOrEmpty(ReferDoc) && (countDate) > 0 && opd.Case == Const.CASE_REFER) { opd.ERRCode = "00010"; }
+                            else if (isPastDate) { opd.ERRCode = Const.ERROR_DATEOPD; }
                             else if (checktimeOPDFormatError) { opd.ERRCode = ""; }
-                            else if (isEDrugTypeError) { opd.ERRCode = "00017"; }
+                            else if (isEDrugTypeError) { opd.ERRCode = Const.ERROR_DRUG_TYPE; }
                             else { opd.ERRCode = ""; }
 
                             // Approval needs every check to pass. This list is wider than the
                             // error codes, covering missing ORF, INS or PAT rows, an empty refer
                             // date, bad date formats and missing CHA9 data.
-                            if (pORF.Count() == 0 || pINS.Count() == 0 || pPAT.Count() == 0 || costIU > 3000
-                                || (String.IsNullOrEmpty(ReferDoc) && (countDate) > 0 && opd.Case == 0)
+                            if (pORF.Count() == 0 || pINS.Count() == 0 || pPAT.Count() == 0 || costIU > Const.MAX_VALUE_CHA
+                                || (String.IsNullOrEmpty(ReferDoc) && (countDate) > 0 && opd.Case == Const.CASE_REFER)
                                 || String.IsNullOrEmpty(opd.ReferDate) || isDoubleRefer || !isBKK || (isDrugSub && pCHA9.Count() == 0)
                                 ||( Util.checkFormatDateTime((pORF.Count()==0)?"":pORF[0]["DATEREFER"].ToString()))
                                 ||Util.checkFormatDateTime(row["DATEOPD"].ToString())
@@ -528,11 +528,11 @@ namespace OPRefer
                                 ||checktimeOPDFormatError
                                 ||isEDrugTypeError )
                             {
-                                opd.Approved = 0;
+                                opd.Approved = Const.APPROVED_INVALID;
                             }
                             else
                             {
-                                opd.Approved = 1;
+                                opd.Approved = Const.APPROVED_NEW;
                             }
                             // Child rows are written only when the visit insert succeeds. They use
                             // the TXID that insert gives opd.
@@ -545,21 +545,21 @@ namespace OPRefer
                                     // Main diagnoses are dropped for a double referral, while
                                     // other diagnosis types are always kept. Any type of 4 or
                                     // above is stored as "4".
-                                    if (!isDoubleRefer && Util.toInt(importDX["DXTYPE"].ToString()) == Util.toInt("1"))
+                                    if (!isDoubleRefer && Util.toInt(importDX["DXTYPE"].ToString()) == Util.toInt(Const.DXTYPE_MAIN))
                                     {
                                             ODX odxMain = new ODX();
                                             odxMain.TXID = opd.TXID;
-                                            if (Util.toInt(importDX["DXTYPE"].ToString()) < Util.toInt("4"))
+                                            if (Util.toInt(importDX["DXTYPE"].ToString()) < Util.toInt(Const.DXTYPE_OTHER))
                                             {
                                                 odxMain.DXType = importDX["DXTYPE"].ToString();
                                             }
                                             else
                                             {
-                                                odxMain.DXType = "4";
+                                                odxMain.DXType = Const.DXTYPE_OTHER;
                                             }
                                             odxMain.DIAG = importDX["DIAG"].ToString();
                                             odxMain.DRDX = importDX["DRDX"].ToString();
-                                            odxMain.StatusID = 1;
+                                            odxMain.StatusID = Const.STATUS_ENABLE;
                                             odxMain.LastUpdate = Util.Timestamp();
                                             odxMain.UserUpdate = Session.LoggedUser.UserID;
                                             if (odxMain.insertODX(conn))
@@ -567,22 +567,22 @@ namespace OPRefer
                                                 cntDX++;
                                             }
                                     }
-                                    else if (Util.toInt(importDX["DXTYPE"].ToString()) != Util.toInt("1"))
+                                    else if (Util.toInt(importDX["DXTYPE"].ToString()) != Util.toInt(Const.DXTYPE_MAIN))
                                     {
                                             ODX odxSub = new ODX();
                                             odxSub.TXID = opd.TXID;
-                                            if (Util.toInt(importDX["DXTYPE"].ToString()) < Util.toInt("4"))
+                                            if (Util.toInt(importDX["DXTYPE"].ToString()) < Util.toInt(Const.DXTYPE_OTHER))
                                             {
                                                 odxSub.DXType = importDX["DXTYPE"].ToString();
                                             }
                                             else
                                             {
-                                                odxSub.DXType = "4";
+                                                odxSub.DXType = Const.DXTYPE_OTHER;
                                             }
 
                                             odxSub.DIAG = importDX["DIAG"].ToString();
                                             odxSub.DRDX = importDX["DRDX"].ToString();
-                                            odxSub.StatusID = 1;
+                                            odxSub.StatusID = Const.STATUS_ENABLE;
                                             odxSub.LastUpdate = Util.Timestamp();
                                             odxSub.UserUpdate = Session.LoggedUser.UserID;
                                             if (odxSub.insertODX(conn))
@@ -599,7 +599,7 @@ namespace OPRefer
                                     oop.TXID = opd.TXID;
                                     oop.OPER = importOP["OPER"].ToString();
                                     oop.DROPID = importOP["DROPID"].ToString();
-                                    oop.StatusID = 1;
+                                    oop.StatusID = Const.STATUS_ENABLE;
                                     oop.LastUpdate = Util.Timestamp();
                                     oop.UserUpdate = Session.LoggedUser.UserID;
                                     if (oop.insert(conn))
@@ -616,20 +616,20 @@ namespace OPRefer
                                         CHA cha = new CHA();
                                         cha.TXID = opd.TXID;
                                        cha.CHRGItem = chrgItem;
-                                       if(cha.CHRGItem.ToUpper().Equals("K1"))
+                                       if(cha.CHRGItem.ToUpper().Equals(Const.CHRGK1))
                                        {
-                                           cha.Type = 3;
+                                           cha.Type = (int)DataManage.eChargeTypeFlag.CAT;
                                        }
                                        else if(Util.toInt(cha.CHRGItem.Substring(1, 1)) == 1)
                                         {
-                                            cha.Type = 1;
+                                            cha.Type = (int)DataManage.eChargeTypeFlag.DRG;
                                         }
                                         else if(Util.toInt(cha.CHRGItem.Substring(1,1)) ==2)
                                         {
-                                            cha.Type = 2;
+                                            cha.Type = (int)DataManage.eChargeTypeFlag.SVC;
                                         }
                                         cha.Amount = Util.toDouble(importCHA["AMOUNT"].ToString());
-                                        cha.StatusID = 1;
+                                        cha.StatusID = Const.STATUS_ENABLE;
                                         cha.LastUpdate = Util.Timestamp();
                                         cha.UserUpdate = Session.LoggedUser.UserID;
                                         if (cha.insertCHA(conn))
@@ -658,10 +658,10 @@ namespace OPRefer
                                 {
                                     CHA chaSurg = new CHA();
                                     chaSurg.TXID = opd.TXID;
-                                    chaSurg.CHRGItem = "31";
-                                    chaSurg.Type = 1;
+                                    chaSurg.CHRGItem = Const.CHRGITEM2;
+                                    chaSurg.Type = (int)DataManage.eChargeTypeFlag.DRG;
                                     chaSurg.Amount = costOPD;
-                                    chaSurg.StatusID = 1;
+                                    chaSurg.StatusID = Const.STATUS_ENABLE;
                                     chaSurg.LastUpdate = Util.Timestamp();
                                     chaSurg.UserUpdate = Session.LoggedUser.UserID;
                                     if (costOPD>0 && chaSurg.insertCHA(conn)){
@@ -670,8 +670,8 @@ namespace OPRefer
                                     if (costIPD > 0){
                                         // The same object is reused for the second insert. Only
                                         // the item, type and amount change.
-                                        chaSurg.CHRGItem="32";
-                                        chaSurg.Type = 2;
+                                        chaSurg.CHRGItem=Const.CHRGITEM2_2;
+                                        chaSurg.Type = (int)DataManage.eChargeTypeFlag.SVC;
                                         chaSurg.Amount=costIPD;
                                         if (chaSurg.insertCHA(conn))
                                         {
@@ -687,7 +687,7 @@ namespace OPRefer
                                     cha9.Type = Util.toInt(importCHA9["TYPE"].ToString());
                                     cha9.Qty = Util.toInt(importCHA9["QTY"].ToString());
                                     cha9.Amount = Util.toDouble(importCHA9["AMOUNT"].ToString());
-                                    cha9.StatusID = 1;
+                                    cha9.StatusID = Const.STATUS_ENABLE;
                                     cha9.LastUpdate = Util.Timestamp();
                                     cha9.UserUpdate = Session.LoggedUser.UserID;
                                     if (cha9.insert(conn))
@@ -714,7 +714,7 @@ namespace OPRefer
                                             if (!isEDrugTypeError) { drug.Type = Util.toInt(importDrug["TYPE"].ToString()); } else { drug.Type = 0; }
                                             drug.QTY = Util.toInt(importDrug["QUANTITY"].ToString());
                                             drug.Price = Util.toDouble(importDrug["PRICE"].ToString());
-                                            drug.StatusID = 1;
+                                            drug.StatusID = Const.STATUS_ENABLE;
                                             drug.LastUpdate = Util.Timestamp();
                                             drug.UserUpdate = Session.LoggedUser.UserID;
                                             if (drug.insert(conn))
@@ -773,7 +773,7 @@ namespace OPRefer
 
             try
             {
-                String sql = " select COUNT(*) AS CNT from OPD where APPROVED= ? AND STATUS_ID <> "+ 2   ;
+                String sql = " select COUNT(*) AS CNT from OPD where APPROVED= ? AND STATUS_ID <> "+ Const.STATUS_DISABLE   ;
                 conn = DBManager.getDBConnection();
                 // Open is called before the null check, so a null connection ends in the catch
                 // block and returns 0.
