@@ -273,7 +273,7 @@ namespace OPRefer
 
             // Only the status values 10 and 11 add an approval filter, and they are written in as
             // literals. Any other value counts visits of every approval state.
-            if ((pStatus == 10) || (pStatus == 11))
+            if ((pStatus == Const.APPROVED_NHSO_PAID) || (pStatus == Const.APPROVED_NHSO_PAID_FROM_APPEAL))
             {
                 SQLOPDCOUNT += " AND OPD.APPROVED = " + pStatus;
             } 
@@ -352,7 +352,7 @@ namespace OPRefer
 
             // Only 10 and 11 filter on approval, as in the count query. Any other value sums every
             // approval state.
-            if ((pStatus == 10) || (pStatus == 11))
+            if ((pStatus == Const.APPROVED_NHSO_PAID) || (pStatus == Const.APPROVED_NHSO_PAID_FROM_APPEAL))
             {
                 SQLOPDSUM += " AND OPD.APPROVED = " + pStatus;
             }

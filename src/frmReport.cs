@@ -243,7 +243,7 @@ namespace OPRefer
                 {
                     // Only TYPE 1 amounts are used, and only the first matching row per code and
                     // TXID.
-                    DataRow[] dRow = dtCHA.Select("CHRGITEM = '" + arrChrgitem[h] + "' AND TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + 1);
+                    DataRow[] dRow = dtCHA.Select("CHRGITEM = '" + arrChrgitem[h] + "' AND TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + (int)DataManage.eChargeTypeFlag.DRG);
                     if (dRow.Length > 0)
                     {
                         dr["CHRGITEM" + (h + 1).ToString("00")] = Util.toDouble(dRow[0]["SUM_AMOUNT"]);
@@ -257,7 +257,7 @@ namespace OPRefer
                 dr["SUM_CHRGITEM"] = total;
 
                 // CHRGK1 takes the first TYPE 3 amount of the visit, whatever its charge code.
-                DataRow[] dRow1 = dtCHA.Select("TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + 3);
+                DataRow[] dRow1 = dtCHA.Select("TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + (int)DataManage.eChargeTypeFlag.CAT);
                 if (dRow1.Length > 0)
                 {
                     dr["CHRGK1"] = Util.toDouble(dRow1[0]["SUM_AMOUNT"]);
@@ -272,11 +272,11 @@ namespace OPRefer
                 dr["CLINIC_REASON"] = row["CLINIC_REASON"].ToString();
                 // Only APPROVED values 5 and 6 get a status caption. Any other value leaves
                 // STATUS_NAME empty.
-                if (Util.toInt(dr["APPROVED"].ToString()) == 5)
+                if (Util.toInt(dr["APPROVED"].ToString()) == Const.APPROVED_REFER_ACCEPT)
                 {
                     dr["STATUS_NAME"] = "สถานพยาบาลส่งต่อ ยอมรับ";
                 }
-                else if (Util.toInt(dr["APPROVED"].ToString()) == 6)
+                else if (Util.toInt(dr["APPROVED"].ToString()) == Const.APPROVED_REFER_NOT_ACCEPT)
                 {
                     dr["STATUS_NAME"] = "สถานพยาบาลส่งต่อ ไม่ยอมรับ";
                 }
@@ -313,7 +313,7 @@ namespace OPRefer
 
                 // Pass and fail counts are the SUM_AMOUNT of rows with APPROVED 5 and 6 for this
                 // REFER. A missing row counts as 0.
-                DataRow[] dRow = dtCount.Select("REFER = '" + row["REFER"].ToString() + "' AND APPROVED = " + 5);
+                DataRow[] dRow = dtCount.Select("REFER = '" + row["REFER"].ToString() + "' AND APPROVED = " + Const.APPROVED_REFER_ACCEPT);
                 if (dRow.Length > 0)
                 {
                     dr["COUNT_PASS"] = Util.toInt(dRow[0]["SUM_AMOUNT"]);
@@ -323,7 +323,7 @@ namespace OPRefer
                     dr["COUNT_PASS"] = 0;
                 }
 
-                DataRow[] dRow1 = dtCount.Select("REFER = '" + row["REFER"].ToString() + "' AND APPROVED = " + 6);
+                DataRow[] dRow1 = dtCount.Select("REFER = '" + row["REFER"].ToString() + "' AND APPROVED = " + Const.APPROVED_REFER_NOT_ACCEPT);
                 if (dRow1.Length > 0)
                 {
                     dr["COUNT_FAIL"] = Util.toInt(dRow1[0]["SUM_AMOUNT"]);
@@ -377,7 +377,7 @@ namespace OPRefer
                 {
                     // The reply total adds only TYPE 1 amounts across the 14 codes. TYPE 3 amounts
                     // are not part of it.
-                    DataRow[] dRow = dtCHA.Select("CHRGITEM = '" + arrChrgitem[h] + "' AND TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + 1);
+                    DataRow[] dRow = dtCHA.Select("CHRGITEM = '" + arrChrgitem[h] + "' AND TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + (int)DataManage.eChargeTypeFlag.DRG);
                     if (dRow.Length > 0)
                     {
                         total += Util.toDouble(dRow[0]["SUM_AMOUNT"]);
@@ -437,7 +437,7 @@ namespace OPRefer
                 double total = 0;
                 for (int h = 0; h < arrChrgitem.Length; h++)
                 {
-                    DataRow[] dRow = dtCHA.Select("CHRGITEM = '" + arrChrgitem[h] + "' AND TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + 1);
+                    DataRow[] dRow = dtCHA.Select("CHRGITEM = '" + arrChrgitem[h] + "' AND TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + (int)DataManage.eChargeTypeFlag.DRG);
                     if (dRow.Length > 0)
                     {
                         dr["CHRGITEM" + (h + 1).ToString("00")] = Util.toDouble(dRow[0]["SUM_AMOUNT"]);
@@ -450,7 +450,7 @@ namespace OPRefer
                 }
                 dr["SUM_CHRGITEM"] = total;
 
-                DataRow[] dRow1 = dtCHA.Select("TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + 3);
+                DataRow[] dRow1 = dtCHA.Select("TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + (int)DataManage.eChargeTypeFlag.CAT);
                 if (dRow1.Length > 0)
                 {
                     dr["CHRGK1"] = Util.toDouble(dRow1[0]["SUM_AMOUNT"]);
@@ -462,11 +462,11 @@ namespace OPRefer
                 dr["SUM_TOTAL"] = total;
                 dr["APPROVED"] = Util.toInt(row["APPROVED"]);
                 dr["CLINIC_REASON"] = row["CLINIC_REASON"].ToString();
-                if (Util.toInt(dr["APPROVED"].ToString()) == 5)
+                if (Util.toInt(dr["APPROVED"].ToString()) == Const.APPROVED_REFER_ACCEPT)
                 {
                     dr["STATUS_NAME"] = "สถานพยาบาลส่งต่อ ยอมรับ";
                 }
-                else if (Util.toInt(dr["APPROVED"].ToString()) == 6)
+                else if (Util.toInt(dr["APPROVED"].ToString()) == Const.APPROVED_REFER_NOT_ACCEPT)
                 {
                     dr["STATUS_NAME"] = "สถานพยาบาลส่งต่อ ไม่ยอมรับ";
                 }
@@ -518,11 +518,11 @@ namespace OPRefer
                     dr["FNAME"] = row["FNAME"].ToString();
                     dr["LNAME"] = row["LNAME"].ToString();                    
                     // SEX "1" and "2" map to captions. Any other value leaves SEX unset.
-                    if (row["SEX"].ToString().Equals(1.ToString()))
+                    if (row["SEX"].ToString().Equals(Const.MALE.ToString()))
                     {
                         dr["SEX"] = "ชาย";
                     }
-                    else if (row["SEX"].ToString().Equals(2.ToString()))
+                    else if (row["SEX"].ToString().Equals(Const.FEMALE.ToString()))
                     {
                         dr["SEX"] = "หญิง";
                     }
@@ -562,7 +562,7 @@ namespace OPRefer
                     // the same length.
                     for (int h = 0; h < (arrChrgitem.Length / 2); h++)
                     {
-                        DataRow[] dRow = dtAmount.Select("CHRGITEM = '" + arrChrgitem[h] + "' AND TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + 1);
+                        DataRow[] dRow = dtAmount.Select("CHRGITEM = '" + arrChrgitem[h] + "' AND TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + (int)DataManage.eChargeTypeFlag.DRG);
                         if (dRow.Length > 0)
                         {
                             // The "#,##0.#0" format turns 1234.5 into "1,234.50". The column holds
@@ -581,7 +581,7 @@ namespace OPRefer
 
                     for (int h = arrChrgitem.Length / 2; h < arrChrgitem.Length; h++)
                     {
-                        DataRow[] dRow = dtAmount.Select("CHRGITEM = '" + arrChrgitem[h] + "' AND TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + 2);
+                        DataRow[] dRow = dtAmount.Select("CHRGITEM = '" + arrChrgitem[h] + "' AND TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + (int)DataManage.eChargeTypeFlag.SVC);
                         if (dRow.Length > 0)
                         {
                             dr["CHRGITEM" + (h + 1).ToString("00")] = Util.toDouble(dRow[0]["SUM_AMOUNT"]).ToString("#,##0.#0");
@@ -596,11 +596,11 @@ namespace OPRefer
                     dr["CHRGITEM16"] = (Util.toDouble((dr["CHRGITEM16"].ToString())) + Util.toDouble(dr["CHRGITEM17"].ToString()) + Util.toDouble(dr["CHRGITEM18"].ToString())).ToString("#,##0.#0");
                     dr["APPROVED"] = Util.toInt(row["APPROVED"]);
                     dr["CLINIC_REASON"] = row["CLINIC_REASON"].ToString();
-                    if (Util.toInt(dr["APPROVED"].ToString()) == 5)
+                    if (Util.toInt(dr["APPROVED"].ToString()) == Const.APPROVED_REFER_ACCEPT)
                     {
                         dr["STATUS_NAME"] = "สถานพยาบาลส่งต่อ ยอมรับ";
                     }
-                    else if (Util.toInt(dr["APPROVED"].ToString()) == 6)
+                    else if (Util.toInt(dr["APPROVED"].ToString()) == Const.APPROVED_REFER_NOT_ACCEPT)
                     {
                         dr["STATUS_NAME"] = "สถานพยาบาลส่งต่อ ไม่ยอมรับ";
                     }
@@ -636,7 +636,7 @@ namespace OPRefer
                     dr["SUM1"] = TOTAL.ToString("#,##0.#0");
                     // Charge code '99' with TYPE 1 is summed over every matching row and shown as
                     // DISCOUNT. It is not one of the 14 slots, so it is not part of SUM1.
-                    DataRow[] dRow99 = dtAmount.Select("CHRGITEM = '99' AND TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + 1);
+                    DataRow[] dRow99 = dtAmount.Select("CHRGITEM = '99' AND TXID = '" + row["TXID"].ToString() + "' AND TYPE = " + (int)DataManage.eChargeTypeFlag.DRG);
                     double TOTAL99 = 0;
                     for (int i = 0; i < dRow99.Length; i++)
                     {
@@ -671,7 +671,7 @@ namespace OPRefer
                 DataRow dr = dt.NewRow();
                 // Each diagnosis row looks up its own main diagnosis (DXTYPE '1', STATUS_ID 1) by
                 // TXID and DIAG. Rows that do not match add nothing.
-                DataRow[] dRow = dtDiag.Select(" DXTYPE = '1' AND STATUS_ID = " + 1 + " AND TXID = '" + row["TXID"].ToString() + "' AND DIAG = '" + row["DIAG"].ToString() + "'");
+                DataRow[] dRow = dtDiag.Select(" DXTYPE = '1' AND STATUS_ID = " + (int)DataManage.eStatusIDFlag.USE + " AND TXID = '" + row["TXID"].ToString() + "' AND DIAG = '" + row["DIAG"].ToString() + "'");
                 if (dRow.Length > 0)
                 {
                     dr["DIAG_CODE"] = dRow[0]["DIAG"].ToString();
@@ -713,7 +713,7 @@ namespace OPRefer
                 DataRow dr = dt.NewRow();
                 // Only non-main diagnoses with STATUS_ID 1 are added here. Rows that do not match
                 // add nothing, unlike the main-diagnosis table.
-                DataRow[] dRow = dtDiag.Select(" DXTYPE <> '1' AND STATUS_ID = " + 1 + " AND TXID = '" + row["TXID"].ToString() + "' AND DIAG = '" + row["DIAG"].ToString() + "'");
+                DataRow[] dRow = dtDiag.Select(" DXTYPE <> '1' AND STATUS_ID = " + (int)DataManage.eStatusIDFlag.USE + " AND TXID = '" + row["TXID"].ToString() + "' AND DIAG = '" + row["DIAG"].ToString() + "'");
                 if (dRow.Length > 0)
                 {
                     dr["DIAG_CODE"] = dRow[0]["DIAG"].ToString();
@@ -741,7 +741,7 @@ namespace OPRefer
                 DataRow dr = dt.NewRow();
                 // Only procedures with STATUS_ID 1 are added. A TXID/OPER pair that appears more
                 // than once adds one row per occurrence.
-                DataRow[] dRow = dtOOP.Select(" STATUS_ID = " + 1 + " AND TXID = '" + row["TXID"].ToString() + "' AND OPER = '" + row["OPER"].ToString() + "'");
+                DataRow[] dRow = dtOOP.Select(" STATUS_ID = " + (int)DataManage.eStatusIDFlag.USE + " AND TXID = '" + row["TXID"].ToString() + "' AND OPER = '" + row["OPER"].ToString() + "'");
                 if (dRow.Length > 0)
                 {
                     dr["OPER_CODE"] = dRow[0]["OPER"].ToString();
@@ -787,8 +787,8 @@ namespace OPRefer
                 // rows for one code give a single line.
                 if (!diagCode.Equals(row["DIAG_CODE"].ToString()))
                 {
-                    DataRow[] dRow = dtCHA9.Select(" STATUS_ID = " + 1 + " AND TXID = '" + row["TXID"].ToString() + "' AND DIAG_CODE = '" +
-                    row["DIAG_CODE"].ToString() + "' AND TYPE =" + 1);
+                    DataRow[] dRow = dtCHA9.Select(" STATUS_ID = " + (int)DataManage.eStatusIDFlag.USE + " AND TXID = '" + row["TXID"].ToString() + "' AND DIAG_CODE = '" +
+                    row["DIAG_CODE"].ToString() + "' AND TYPE =" + (int)DataManage.eChargeTypeFlag.DRG);
 
                     if (dRow.Length > 0)
                     {
@@ -802,8 +802,8 @@ namespace OPRefer
                         dr["AMOUNT_YES"] = "0.00";
                     }
 
-                    DataRow[] dRow1 = dtCHA9.Select(" STATUS_ID = " + 1 + " AND TXID = '" + row["TXID"].ToString() + "' AND DIAG_CODE = '" +
-                    row["DIAG_CODE"].ToString() + "' AND TYPE =" + 2);
+                    DataRow[] dRow1 = dtCHA9.Select(" STATUS_ID = " + (int)DataManage.eStatusIDFlag.USE + " AND TXID = '" + row["TXID"].ToString() + "' AND DIAG_CODE = '" +
+                    row["DIAG_CODE"].ToString() + "' AND TYPE =" + (int)DataManage.eChargeTypeFlag.SVC);
                     if (dRow1.Length > 0)
                     {
                         dr["AMOUNT_NO"] = (Util.toDouble(dRow1[0]["SUM_AMOUNT"].ToString())).ToString("#,##0.#0");
@@ -873,7 +873,7 @@ namespace OPRefer
                 DataRow dr = dt.NewRow();
                 // Single quotes in FILE_NAME are doubled so the name can sit inside the quoted
                 // literal of the filter expression.
-                DataRow[] dRow = dtAttach.Select(" STATUS_ID = " + 1 + " AND TXID = '" + row["TXID"].ToString() + "' AND FILE_NAME = '" + row["FILE_NAME"].ToString().Replace("'", "''") + "'");
+                DataRow[] dRow = dtAttach.Select(" STATUS_ID = " + (int)DataManage.eStatusIDFlag.USE + " AND TXID = '" + row["TXID"].ToString() + "' AND FILE_NAME = '" + row["FILE_NAME"].ToString().Replace("'", "''") + "'");
 
                 if(dRow.Length>0)
                 {
@@ -881,27 +881,27 @@ namespace OPRefer
                     dr["FILE_NAME"] = dRow[0]["FILE_NAME"].ToString();
                     // FILE_TYPE codes 1–6 map to document captions. Any other code leaves
                     // FILE_TYPE unset.
-                    if (dRow[0]["FILE_TYPE"].ToString().Equals(1.ToString()))
+                    if (dRow[0]["FILE_TYPE"].ToString().Equals(Const.FILE_TYPE_REFER.ToString()))
                     {
                         dr["FILE_TYPE"] = "สำเนาใบส่งต่อ";
                     }
-                    else if (dRow[0]["FILE_TYPE"].ToString().Equals(2.ToString()))
+                    else if (dRow[0]["FILE_TYPE"].ToString().Equals(Const.FILE_TYPE_INVESTIGATE.ToString()))
                     {
                         dr["FILE_TYPE"] = "สำเนาผลการตรวจชันสูตร";
                     }
-                    else if (dRow[0]["FILE_TYPE"].ToString().Equals(3.ToString()))
+                    else if (dRow[0]["FILE_TYPE"].ToString().Equals(Const.FILE_TYPE_OPD_CARD.ToString()))
                     {
                         dr["FILE_TYPE"] = "สำเนา OPD Card";
                     }
-                    else if (dRow[0]["FILE_TYPE"].ToString().Equals(4.ToString()))
+                    else if (dRow[0]["FILE_TYPE"].ToString().Equals(Const.FILE_TYPE_PRESCRIPTION.ToString()))
                     {
                         dr["FILE_TYPE"] = "สำเนาใบสั่งยา";
                     }
-                    else if (dRow[0]["FILE_TYPE"].ToString().Equals(5.ToString()))
+                    else if (dRow[0]["FILE_TYPE"].ToString().Equals(Const.FILE_TYPE_DEBT.ToString()))
                     {
                         dr["FILE_TYPE"] = "สำเนาใบแจ้งหนี้";
                     }
-                    else if (dRow[0]["FILE_TYPE"].ToString().Equals(6.ToString()))
+                    else if (dRow[0]["FILE_TYPE"].ToString().Equals(Const.FILE_TYPE_OTHER.ToString()))
                     {
                         dr["FILE_TYPE"] = "อื่น ๆ ";
                     }
