@@ -116,8 +116,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtOPD = OPRefer.DBManager.ExecuteQuery(SQLOPD, objParam_1);
-            return dtOPD;
+            return OPRefer.DBManager.ExecuteQuery(SQLOPD, objParam_1);
         }
 
         /// <summary>
@@ -142,8 +141,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtOPD = OPRefer.DBManager.ExecuteQuery(SQLOPD, objParam_1);
-            return dtOPD;
+            return OPRefer.DBManager.ExecuteQuery(SQLOPD, objParam_1);
         }
 
         /// <summary>
@@ -227,8 +225,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtCHA = OPRefer.DBManager.ExecuteQuery(SQLCHA, objParam_1);
-            return dtCHA;
+            return OPRefer.DBManager.ExecuteQuery(SQLCHA, objParam_1);
         }
 
         /// <summary>
@@ -253,8 +250,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtCHA = OPRefer.DBManager.ExecuteQuery(SQLCHA, objParam_1);
-            return dtCHA;
+            return OPRefer.DBManager.ExecuteQuery(SQLCHA, objParam_1);
         }
 
         /// <summary>
@@ -262,8 +258,6 @@ namespace OPRefer
         /// </summary>
         public DataTable rptCompensateSummaryCount(string pHCode, string pRefer, string pDateOPDStart, string pDateOPDEnd, int pStatus, string pLotNo, string pSTMA, string pClinicApproveDateYM, string pSTMS, string pSTMP)
         {
-            DataTable dtOPD = null;
-
             string SQLOPDCOUNT = " SELECT OPD.REFER, Count(OPD.TXID) AS CountOfTXID "
                             + " FROM OPD "
                             + " WHERE OPD.STATUS_ID =" + DataManage.eStatusIDFlag.USE.GetHashCodeInt()
@@ -328,9 +322,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            dtOPD = OPRefer.DBManager.ExecuteQuery(SQLOPDCOUNT, objParam_1);
-
-            return dtOPD;
+            return OPRefer.DBManager.ExecuteQuery(SQLOPDCOUNT, objParam_1);
         }
 
         /// <summary>
@@ -339,8 +331,6 @@ namespace OPRefer
         /// </summary>
         public DataTable rptCompensateSummarySum(string pHCode, string pRefer, string pDateOPDStart, string pDateOPDEnd, int pStatus, string pLotNo, string pSTMA, string pClinicApproveDateYM, string pSTMS, string pSTMP)
         {
-            DataTable dtCHA = null;
-
             string SQLOPDSUM = " SELECT OPD.REFER, Sum(CHA.AMOUNT) AS SumOfAMOUNT "
                             + " FROM OPD INNER JOIN CHA ON OPD.TXID = CHA.TXID "
                             + " WHERE OPD.STATUS_ID =" + DataManage.eStatusIDFlag.USE.GetHashCodeInt()
@@ -404,9 +394,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            dtCHA = OPRefer.DBManager.ExecuteQuery(SQLOPDSUM, objParam_1);
-
-            return dtCHA;
+            return OPRefer.DBManager.ExecuteQuery(SQLOPDSUM, objParam_1);
         }
 
         /// <summary>
@@ -470,8 +458,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtRefer = OPRefer.DBManager.ExecuteQuery(SQLHead, objParam_1);
-            return dtRefer;
+            return OPRefer.DBManager.ExecuteQuery(SQLHead, objParam_1);
         }
 
         /// <summary>
@@ -536,8 +523,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtRefer = OPRefer.DBManager.ExecuteQuery(SQLHead, objParam_1);
-            return dtRefer;
+            return OPRefer.DBManager.ExecuteQuery(SQLHead, objParam_1);
         }
 
         /// <summary>
@@ -570,9 +556,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtOPD = OPRefer.DBManager.ExecuteQuery(SQLOPD, objParam_1);
-
-            return dtOPD;
+            return OPRefer.DBManager.ExecuteQuery(SQLOPD, objParam_1);
         }
         
         /// <summary>
@@ -602,8 +586,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtCHA = OPRefer.DBManager.ExecuteQuery(SQLCHA, objParam_1);
-            return dtCHA;
+            return OPRefer.DBManager.ExecuteQuery(SQLCHA, objParam_1);
         }
         /// <summary>
         /// Total CAT-type charge amount per visit, for visits and charges with the USE status.
@@ -632,8 +615,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtCHA = OPRefer.DBManager.ExecuteQuery(SQLCAR, objParam_1);
-            return dtCHA;
+            return OPRefer.DBManager.ExecuteQuery(SQLCAR, objParam_1);
         }
         /// <summary>
         /// Total DRG-type charge amount per visit, for visits and charges with the USE status,
@@ -662,8 +644,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtCHA = OPRefer.DBManager.ExecuteQuery(SQLSUM1, objParam_1);
-            return dtCHA;
+            return OPRefer.DBManager.ExecuteQuery(SQLSUM1, objParam_1);
         }
         /// <summary>
         /// Returns one row with the total DRG amount for charges whose CHEMITEM is 99. SUM over no
@@ -692,8 +673,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtCHA = OPRefer.DBManager.ExecuteQuery(SQLDIS, objParam_1);
-            return dtCHA;
+            return OPRefer.DBManager.ExecuteQuery(SQLDIS, objParam_1);
         }
         /// <summary>
         /// One row per attachment for each visit with the USE status. A visit with no attachment
@@ -718,9 +698,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtAF = OPRefer.DBManager.ExecuteQuery(SQLAF, objParam_1);
-
-            return dtAF;
+            return OPRefer.DBManager.ExecuteQuery(SQLAF, objParam_1);
         }
 
         /// <summary>
@@ -746,9 +724,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtODX = OPRefer.DBManager.ExecuteQuery(SQLODX, objParam_1);
-
-            return dtODX;
+            return OPRefer.DBManager.ExecuteQuery(SQLODX, objParam_1);
         }
 
         /// <summary>
@@ -774,9 +750,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtOOP = OPRefer.DBManager.ExecuteQuery(SQLOOP, objParam_1);
-
-            return dtOOP;
+            return OPRefer.DBManager.ExecuteQuery(SQLOOP, objParam_1);
         }
 
         /// <summary>
@@ -810,8 +784,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtCHA9 = OPRefer.DBManager.ExecuteQuery(SQLCHA, objParam_1);
-            return dtCHA9;
+            return OPRefer.DBManager.ExecuteQuery(SQLCHA, objParam_1);
         }
 
         /// <summary>
@@ -840,8 +813,7 @@ namespace OPRefer
             {
                 objParam_1[xx++] = objSet;
             }
-            DataTable dtDRUG = OPRefer.DBManager.ExecuteQuery(SQLDRUG, objParam_1);
-            return dtDRUG;
+            return OPRefer.DBManager.ExecuteQuery(SQLDRUG, objParam_1);
         }
     }
 }

@@ -1059,20 +1059,13 @@ namespace OPRefer
                 // Report 9 fills several tables of the same dataset, then binds the whole dataset
                 // rather than one table. Each table gets at least one row when its source is
                 // empty, except rows skipped by the filters.
-                dt = rpt.Tables["dtOPD"];
-                insertDtDisplayOPD(dt);
-                DataTable dtDiagMain = rpt.Tables["dtDiagMain"];
-                insertDtDisplayDiagMain(dtDiagMain);
-                DataTable dtDiag = rpt.Tables["dtDiag"];
-                insertDtDisplayDiag(dtDiag);
-                DataTable dtOop = rpt.Tables["dtOOP"];
-                insertDtDisplayOOP(dtOop);
-                DataTable dtCha9 = rpt.Tables["dtCHA9"];
-                insertDtDisplayCHA9(dtCha9);
-                DataTable dtImage = rpt.Tables["dtImage"];
-                insertDtImage(dtImage);
-                DataTable dtDrug = rpt.Tables["dtDrug"];
-                insertDtDrug(dtDrug);
+                insertDtDisplayOPD(rpt.Tables["dtOPD"]);
+                insertDtDisplayDiagMain(rpt.Tables["dtDiagMain"]);
+                insertDtDisplayDiag(rpt.Tables["dtDiag"]);
+                insertDtDisplayOOP(rpt.Tables["dtOOP"]);
+                insertDtDisplayCHA9(rpt.Tables["dtCHA9"]);
+                insertDtImage(rpt.Tables["dtImage"]);
+                insertDtDrug(rpt.Tables["dtDrug"]);
                 crOPD cr11 = new crOPD(); // CrystalReport Object
                 cr11.SetDataSource(rpt);
 
