@@ -17,9 +17,9 @@ namespace OPRefer
         {
             // A new report document is built on every call; caching of the result is left to the
             // engine through ICachedReport.
-            crCheck check1 = new crCheck();
-            check1.Site = base.Site;
-            return check1;
+            crCheck rpt = new crCheck();
+            rpt.Site = base.Site;
+            return rpt;
         }
 
         public virtual string GetCustomizedCacheKey(CrystalDecisions.Shared.RequestContext request)
