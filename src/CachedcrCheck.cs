@@ -26,8 +26,7 @@ namespace OPRefer
         {
             // Returning null supplies no customized key, so the engine derives the cache key
             // itself.
-            string text1 = null;
-            return text1;
+            return null;
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
