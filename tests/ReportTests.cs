@@ -67,10 +67,8 @@ namespace OPRefer.Tests
             // Item 41 fills slot 03, which slot 02 also shows.
             Add("INSERT INTO CHA (TXID, CHRGITEM, TYPE, AMOUNT, STATUS_ID) VALUES (?, ?, ?, ?, ?)", "TX1", "41", 1, 50.0, 1);
 
-            DataTable dtOPD = Open("9", "dtOPD", "");
-            Assert.Equal("200.00", dtOPD.Select("TXID = 'TX1'").Single()["TOTAL"].ToString());
-            DataTable dtCHA9 = Open("9", "dtCHA9", "");
-            Assert.Equal(new[] { "TX1", "TX2" }, dtCHA9.Rows.Cast<DataRow>().Select(r => r["TXID"].ToString()));
+            Assert.Equal("200.00", Open("9", "dtOPD", "").Select("TXID = 'TX1'").Single()["TOTAL"].ToString());
+            Assert.Equal(new[] { "TX1", "TX2" }, Open("9", "dtCHA9", "").Rows.Cast<DataRow>().Select(r => r["TXID"].ToString()));
         }
 
         static void Add(string sql, params object[] values)
