@@ -181,8 +181,7 @@ namespace OPRefer
         public virtual string GetCustomizedCacheKey(RequestContext request)
         {
             // A null key means no per-request customisation of the cache key.
-            string key = null;
-            return key;
+            return null;
         }
         #endregion
     }
