@@ -153,7 +153,7 @@ namespace OPRefer
             // Passwords are stored in encrypted form, so the typed password is encrypted before
             // comparison rather than decrypting the stored one.
             OleDbParameter paramPwd = new OleDbParameter("PASSWORD", Util.EncryptText(pwd));
-            OleDbParameter paramStatus = new OleDbParameter("STATUS_ID", 1);
+            OleDbParameter paramStatus = new OleDbParameter("STATUS_ID", Const.STATUS_ENABLE);
             DataTable dtResult = DBManager.ExecuteQuery(sql, paramUser, paramPwd, paramStatus);
             // Login succeeds only when exactly one active row matches; zero or duplicate matches
             // both return false and leave the fields unchanged.
